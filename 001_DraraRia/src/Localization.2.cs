@@ -12,7 +12,6 @@ namespace DraraRia;
 /// language is cached inside; callers plumbing test cultures take an explicit instance instead of
 /// touching the ambient one.
 /// </summary>
-[PublicAPI]
 public static partial class Localization
 {
     /// <summary>Raised with the key and the language when a requested key is reported missing.</summary>

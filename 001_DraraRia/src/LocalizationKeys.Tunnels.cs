@@ -6,7 +6,7 @@ public static partial class LocalizationKeys
     /// Lookup keys for network tunnels. Nested classes add one more dotted part to the value, so
     /// Agent.Window keys begin with "tunnels.agent.window.".
     /// </summary>
-    public static class Tunnels
+    public static partial class Tunnels
     {
         /// <summary>
         /// Keys for connect and disconnect actions on a tunnel. Tunnels.Actions and
@@ -125,7 +125,7 @@ public static partial class LocalizationKeys
         /// <summary>
         /// Keys for client networking and its local service.
         /// </summary>
-        public static class ClientNet
+        public static partial class ClientNet
         {
             public const string AdapterFailed = "tunnels.clientNet.adapterFailed";
             public const string Attaching = "tunnels.clientNet.attaching";

@@ -52,6 +52,9 @@ public sealed class Localizer
 	/// <summary>Translation of the key. If it is missing, the key itself.</summary>
 	public string Translate( string key ) => TranslateWith( key );
 
+	/// <summary>Short name of <see cref="Translate"/>.</summary>
+	public string T( string key ) => Translate( key );
+
 	/// <summary>
 	/// Same as <see cref="TranslateWith(string,(string,object)[])"/> but accepting an object
 	/// whose fields become ``{name}``: `TranslateWith("x", new { name, count = 3 })`.

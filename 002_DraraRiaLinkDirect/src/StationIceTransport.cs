@@ -3,7 +3,6 @@ using System.IO;
 using System.Reflection;
 using System.Threading.Channels;
 using DraraRia.Link.Stations;
-using DraraRia.Localization;
 using SIPSorcery.Net;
 
 namespace DraraRia.Link.Direct;

@@ -3,7 +3,6 @@ using System.IO;
 using System.Threading;
 using Microsoft.Extensions.Logging;
 using Microsoft.Win32;
-using DraraRia.Localization;
 
 namespace DraraRia.Station;
 

@@ -7,7 +7,6 @@ using Microsoft.Extensions.Logging;
 using DraraRia.Link.Direct;
 using DraraRia.Link.Stations;
 using DraraRia.Stations.Media;
-using DraraRia.Localization;
 using Microsoft.Win32.SafeHandles;
 
 namespace DraraRia.Station;

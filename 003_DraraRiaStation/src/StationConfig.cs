@@ -8,7 +8,6 @@ using System.Net.Http.Json;
 using System.Text.Json;
 using DraraRia.Link.Stations;
 using DraraRia.Stations.Media;
-using DraraRia.Localization;
 
 namespace DraraRia.Station;
 

@@ -1,5 +1,4 @@
 using System.Text.RegularExpressions;
-using DraraRia.Localization;
 
 namespace DraraRia.Link;
 

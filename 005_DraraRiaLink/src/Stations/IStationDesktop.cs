@@ -19,7 +19,7 @@ public interface IStationDesktop : IDisposable
     /// <summary>
     /// Each call serves one request; the realtime fields are only used on the video track.
     /// </summary>
-    RemoteFrame Capture(StationCaptureRequest request);
+    RemoteFrame? Capture(StationCaptureRequest request);
     (int X, int Y, bool Visible)? Cursor(int monitor);
     /// <summary>Which interactive desktop this backend is capturing and injecting into.</summary>
     string DesktopKind { get; }

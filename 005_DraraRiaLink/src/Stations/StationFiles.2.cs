@@ -352,16 +352,17 @@ public sealed class StationFiles : IAsyncDisposable
             throw new StationFileException(
               "stations.files.tooLarge", (MaxBytes / 1024 / 1024).ToString(CultureInfo.InvariantCulture));
           }
-          // The whole file is hashed before sending so the ready reply can carry the digest; this
-          // leaves the stream at its end.
+          // The whole file is hashed before sending so the info reply can carry the digest; sending
+          // then starts at the requested offset, so a viewer resumes from what it already holds.
           string digest = Convert.ToHexString(SHA256.HashData(file));
+          file.Position = Math.Clamp(request.Offset, 0, file.Length);
           return (stream: file, size: file.Length, hash: digest, name: Path.GetFileName(full));
         })!;
         using (stream)
         {
           await _send(StationMessageType.FileReply, StationJson.Bytes(new StationFileReply
           {
-            Op = "ready",
+            Op = "info",
             Id = request.Id,
             Path = request.Path,
             Name = name,
@@ -370,12 +371,13 @@ public sealed class StationFiles : IAsyncDisposable
           }));
 
           byte[] chunk = new byte[1 << 16];
-          long offset = 0;
+          long offset = stream.Position;
           while (offset < size)
           {
             // Sending pauses while the send queue is above the high watermark; a non-null result
             // (timeout or cancel) ends the download with that code.
-            string? gated = _pendingBytes() >= StationLimits.PendingBytesHighWater
+            string? gated = cancel.IsCancellationRequested ? "stations.session.transferCancelled"
+              : _pendingBytes() >= StationLimits.PendingBytesHighWater
               ? await Watermark.WaitForDrainAsync(_pendingBytes, StationLimits.PendingBytesHighWater,
                   StationLimits.PendingBytesLowWater, StationLimits.WatermarkDeadline, cancel.Token)
               : null;
@@ -396,8 +398,7 @@ public sealed class StationFiles : IAsyncDisposable
             // actually sent.
             if (read <= 0)
               break;
-            await _send(StationMessageType.FileReply, StationPayload.Chunk(
-              StationMessageType.FileReply, request.Id, offset, chunk.AsMemory(0, read).ToArray()));
+            await _send(StationMessageType.FileChunk, StationPayload.Chunk(request.Id, offset, chunk.AsSpan(0, read)));
             offset += read;
           }
           await _send(StationMessageType.FileReply, StationJson.Bytes(new StationFileReply
@@ -406,7 +407,8 @@ public sealed class StationFiles : IAsyncDisposable
             Id = request.Id,
             Path = request.Path,
             Name = name,
-            Size = offset
+            Size = offset,
+            Sha256 = hash
           }));
           Transferred?.Invoke(name, offset, "get", request.Path ?? "");
         }
@@ -422,7 +424,7 @@ public sealed class StationFiles : IAsyncDisposable
       finally
       {
         // Removes this download's entry even on error; this also runs after an early return.
-        _downloads.TryRemove(request.Id, out _);
+        _downloads.TryRemove(KeyValuePair.Create(request.Id, cancel));
       }
     });
   }

@@ -197,7 +197,7 @@ public sealed class StationHostSession : IAsyncDisposable
             {
                 // Первое сообщение — Ready техника: шифр получен.
                 if (header.Type != StationMessageType.Ready) return;
-                var cipher = _handshake.CreateCipher(_technicianKey, station: true);
+                var cipher = _handshake.CreateCipher(_technicianKey, isStation: true);
                 var plain = cipher.Open(message, out _);
                 // The cipher is stored only after Open succeeds, so a forged Ready throws and
                 // leaves the session waiting.

@@ -1,7 +1,6 @@
 using System.Buffers.Binary;
 using System.Security.Cryptography;
 using System.Threading.Channels;
-using DraraRia.Localization;
 
 namespace DraraRia.Link.Stations;
 

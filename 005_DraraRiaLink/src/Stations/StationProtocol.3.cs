@@ -2,7 +2,6 @@ using System.Buffers.Binary;
 using System.IO;
 using System.Security.Cryptography;
 using System.Text;
-using DraraRia.Localization;
 
 namespace DraraRia.Link.Stations;
 

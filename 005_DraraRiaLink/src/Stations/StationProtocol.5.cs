@@ -3,41 +3,6 @@ using System.Buffers.Binary;
 
 namespace DraraRia.Link.Stations;
 
-/// <summary>Messages that the technician and the station exchange through the Link.</summary>
-public enum StationMessageType : byte
-{
-    Hello = 1,
-    Ready = 2,
-    Info = 3,
-    Notice = 4,
-    Frame = 16,
-    FrameAck = 17,
-    Keyframe = 18,
-    Settings = 19,
-    Cursor = 32,
-    Mouse = 48,
-    Key = 49,
-    Sas = 50,
-    TypeText = 51,
-    Clipboard = 64,
-    Chat = 80,
-    FileRequest = 96,
-    FileReply = 97,
-    FileChunk = 98,
-    Ping = 112,
-    Pong = 113,
-    Bye = 127,
-    Transport = 128,
-    PathSwitch = 129,
-}
-
-[Flags]
-public enum StationFlags : byte
-{
-    None  = 0,
-    Plain = 1,
-}
-
 [Flags]
 public enum StationPermissions
 {
@@ -109,7 +74,7 @@ public interface IStationTransport : IAsyncDisposable
     double RttMs { get; }
     /// <summary>Milliseconds since anything was last received.</summary>
     long IdleMs { get; }
-    event Action<string>? Closed;
+    event Action<string?>? Closed;
 }
 
 /// <summary>Local display of an incoming session and its status.</summary>

@@ -6,7 +6,6 @@ using System.Runtime.InteropServices;
 using System.Security.Cryptography;
 using System.Text;
 using System.Text.Json;
-using DraraRia.Link.P2P;
 
 namespace DraraRia.Link.Stations;
 
@@ -314,7 +313,7 @@ public sealed class StationViewerSession : IAsyncDisposable
     public void SendSas() => Post(StationMessageType.Sas, []);
 
     public void TypeText(string text)
-        => Post(StationMessageType.Text, Encoding.UTF8.GetBytes(text.Length > 4000
+        => Post(StationMessageType.TypeText, Encoding.UTF8.GetBytes(text.Length > 4000
             ? text[..4000] : text));
 
     public void SendClipboard(string text)
