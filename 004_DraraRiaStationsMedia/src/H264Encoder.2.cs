@@ -13,7 +13,7 @@ public abstract class H264Encoder : IDisposable
 
     public abstract string Kind { get; }
 
-    public abstract H264Packet Encode(ReadOnlySpan<byte> bgra, int stride, long timeMs, bool forceKey);
+    public abstract H264Packet? Encode(ReadOnlySpan<byte> bgra, int stride, long timeMs, bool forceKey);
 
     protected abstract bool ApplyBitrate(int kbps);
 
@@ -22,7 +22,7 @@ public abstract class H264Encoder : IDisposable
     /// <summary>Urządzenie, w którym żyje wejście (<see cref="Encode(ID3D11Texture2D,long,bool)"/>).</summary>
     public virtual ID3D11Device? Device => null;
 
-    public virtual H264Packet Encode(ID3D11Texture2D bgra, long timeMs, bool forceKey) => throw new NotSupportedException();
+    public virtual H264Packet? Encode(ID3D11Texture2D bgra, long timeMs, bool forceKey) => throw new NotSupportedException();
 
     protected H264Encoder(H264EncoderSettings settings, int align)
     {

@@ -65,7 +65,7 @@ internal sealed class H264HardwareEncoder : H264Encoder
             _manager = MediaFactory.MFCreateDXGIDeviceManager();
             _manager.ResetDevice(device).CheckError();
             // Hands the D3D device manager to the MFT so it takes GPU surfaces as input.
-            _transform.ProcessMessage(TMessageType.SetD3DManager, (nuint)_manager.NativePointer);
+            _transform.ProcessMessage(TMessageType.MessageSetD3DManager, (nuint)_manager.NativePointer);
 
             _api = CodecApi.From(_transform);
             Configure(_api, settings, hardware: true);
@@ -84,7 +84,7 @@ internal sealed class H264HardwareEncoder : H264Encoder
             _providesSamples = (info.Flags & 0x300) != 0;
             _outputSize = Math.Max((int)info.Size, PaddedWidth * PaddedHeight);
 
-            _converter = new GpuVideoConverter(device, Width, Height, PaddedWidth, PaddedHeight);
+            _converter = new GpuVideoConverter(device, Width, Height, PaddedWidth, PaddedHeight, toNv12: true);
 
             for (var i = 0; i < Ring; i++)
             {
@@ -112,8 +112,8 @@ internal sealed class H264HardwareEncoder : H264Encoder
                 _pump.Start();
             }
 
-            _transform.ProcessMessage(TMessageType.NotifyBeginStreaming, 0);
-            _transform.ProcessMessage(TMessageType.NotifyStartOfStream, 0);
+            _transform.ProcessMessage(TMessageType.MessageNotifyBeginStreaming, 0);
+            _transform.ProcessMessage(TMessageType.MessageNotifyStartOfStream, 0);
         }
         catch
         {
@@ -275,7 +275,7 @@ internal sealed class H264HardwareEncoder : H264Encoder
     public override void Dispose()
     {
         if (_disposed) return;
-        try { _transform.ProcessMessage(TMessageType.NotifyEndOfStream, 0); }
+        try { _transform.ProcessMessage(TMessageType.MessageNotifyEndOfStream, 0); }
         catch (SharpGenException) { }
         Release();
     }

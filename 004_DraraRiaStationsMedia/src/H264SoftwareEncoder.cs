@@ -59,8 +59,8 @@ internal sealed class H264SoftwareEncoder : H264Encoder
 
             _nv12 = new byte[PaddedWidth * PaddedHeight * 3 / 2];
 
-            _transform.ProcessMessage(TMessageType.NotifyBeginStreaming, 0);
-            _transform.ProcessMessage(TMessageType.NotifyStartOfStream, 0);
+            _transform.ProcessMessage(TMessageType.MessageNotifyBeginStreaming, 0);
+            _transform.ProcessMessage(TMessageType.MessageNotifyStartOfStream, 0);
         }
         catch
         {
@@ -84,7 +84,7 @@ internal sealed class H264SoftwareEncoder : H264Encoder
 
     public override string Kind => "sw";
 
-    public override H264Packet Encode(ReadOnlySpan<byte> bgra, int stride, long timeMs, bool forceKey)
+    public override H264Packet? Encode(ReadOnlySpan<byte> bgra, int stride, long timeMs, bool forceKey)
     {
         Nv12Converter.BgraToNv12(bgra, stride, Width, Height, _nv12, PaddedWidth, PaddedHeight);
 
@@ -110,9 +110,8 @@ internal sealed class H264SoftwareEncoder : H264Encoder
 
         FramesEncoded++;
         var packet = MftOutput.Combine(outputs);
-        // When no output came for this frame, null is returned even though the declared type is
-        // not nullable.
-        return packet is null ? null! : packet with
+        // When no output came for this frame, null is returned.
+        return packet is null ? null : packet with
         {
             Data = AnnexB.EnsureParameterSets(packet.Data, ref _parameterSets, SequenceHeader(_transform)),
         };
@@ -142,7 +141,7 @@ internal sealed class H264SoftwareEncoder : H264Encoder
 
     public override void Dispose()
     {
-        try { _transform.ProcessMessage(TMessageType.NotifyEndOfStream, 0); }
+        try { _transform.ProcessMessage(TMessageType.MessageNotifyEndOfStream, 0); }
         catch (SharpGenException) { }
         _output?.Dispose();
         _api?.Dispose();

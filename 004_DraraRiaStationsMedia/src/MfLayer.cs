@@ -123,6 +123,77 @@ internal static class Mf
 }
 
 /// <summary>
+/// Ustawienia kodeka przez <c>ICodecAPI</c> bloku MFT (codecapi.h): wartości VARIANT pod GUID-ami właściwości,
+/// wołane wprost przez tablicę metod interfejsu COM.
+/// </summary>
+internal sealed unsafe class CodecApi : IDisposable
+{
+    private static readonly Guid Iid = new("901db4c7-31ce-41a2-85dc-8fa0bf41b8da");
+
+    public static readonly Guid LowLatencyMode = new("9c27891a-ed7a-40e1-88e8-b22727a024ee");
+    public static readonly Guid RateControlMode = new("1c0608e9-370c-4710-8a58-cb6181c42423");
+    public static readonly Guid BPictureCount = new("8d390aac-dc5c-4200-b57f-814d04babab2");
+    public static readonly Guid GopSize = new("95f31b26-95a4-41aa-9303-246a7fc6eef1");
+    public static readonly Guid MeanBitRate = new("f7222374-2144-4815-b550-a37f8e12ee52");
+    public static readonly Guid MaxBitRate = new("9651eae4-39b9-4ebf-85ef-d7f444ec7465");
+    public static readonly Guid ForceKeyFrame = new("398c1b98-8353-475a-9ef2-8f265d260345");
+
+    // VARTYPE values, and the ICodecAPI vtable slots after IUnknown's three.
+    private const ushort VtBool = 11, VtUI4 = 19;
+    private const int GetValueSlot = 8, SetValueSlot = 9;
+
+    private nint _pointer;
+
+    private CodecApi(nint pointer) => _pointer = pointer;
+
+    /// <summary><c>ICodecAPI</c> bloku; <c>null</c>, gdy blok go nie wystawia.</summary>
+    public static CodecApi? From(IMFTransform transform) =>
+        Marshal.QueryInterface(transform.NativePointer, in Iid, out nint pointer) >= 0 && pointer != 0 ? new CodecApi(pointer) : null;
+
+    /// <summary>VT_BOOL; <c>false</c>, gdy kodek odrzuci wartość.</summary>
+    public bool SetBool(Guid api, bool value) => Set(api, new Variant { Type = VtBool, Data = value ? -1 : 0 });
+
+    /// <summary>VT_UI4; <c>false</c>, gdy kodek odrzuci wartość.</summary>
+    public bool SetUInt32(Guid api, uint value) => Set(api, new Variant { Type = VtUI4, Data = (nint)value });
+
+    /// <summary>Bieżąca wartość VT_UI4; <c>null</c>, gdy kodek jej nie poda.</summary>
+    public uint? GetUInt32(Guid api)
+    {
+        Variant value = default;
+        if (Call(GetValueSlot, api, &value) < 0) return null;
+        uint? result = value.Type == VtUI4 ? (uint)value.Data : null;
+        VariantClear(&value);
+        return result;
+    }
+
+    private bool Set(Guid api, Variant value) => Call(SetValueSlot, api, &value) >= 0;
+
+    private int Call(int slot, Guid api, Variant* value) =>
+        ((delegate* unmanaged[Stdcall]<nint, Guid*, Variant*, int>)(*(nint**)_pointer)[slot])(_pointer, &api, value);
+
+    public void Dispose()
+    {
+        if (_pointer == 0) return;
+        Marshal.Release(_pointer);
+        _pointer = 0;
+    }
+
+    [DllImport("oleaut32.dll")]
+    private static extern int VariantClear(Variant* value);
+
+    /// <summary>VARIANT: typ, trzy zarezerwowane słowa i unia wielkości dwóch wskaźników (16 bajtów na x86, 24 na x64).</summary>
+    [StructLayout(LayoutKind.Sequential)]
+    private struct Variant
+    {
+        public ushort Type;
+        private ushort _reserved1, _reserved2, _reserved3;
+        /// <summary>Początek unii: ulVal i boolVal leżą w jej młodszych bajtach.</summary>
+        public nint Data;
+        private nint _record;
+    }
+}
+
+/// <summary>
 /// Programowe konwersje BGRA↔NV12 (BT.601) — dla enkodera programowego, który nie przyjmie tekstury,
 /// i dla maszyny bez GPU. Duże klatki są liczone równolegle.
 /// </summary>
