@@ -161,9 +161,10 @@ internal sealed unsafe class CodecApi : IDisposable
     {
         Variant value = default;
         if (Call(GetValueSlot, api, &value) < 0) return null;
-        uint? result = value.Type == VtUI4 ? (uint)value.Data : null;
+        if (value.Type == VtUI4) return (uint)value.Data;
+        // Any other type may own memory (a BSTR, an interface); VT_UI4 owns none.
         VariantClear(&value);
-        return result;
+        return null;
     }
 
     private bool Set(Guid api, Variant value) => Call(SetValueSlot, api, &value) >= 0;
