@@ -11,10 +11,10 @@ namespace Vortice.MediaFoundation;
 public static class MediaFactory
 {
     /// <summary>HRESULT_FROM_WIN32(ERROR_MOD_NOT_FOUND): mfplat.dll is not on this machine.</summary>
-    public static readonly Result NotPresent = new(unchecked((int)0x8007007E));
+    internal static readonly Result NotPresent = new(unchecked((int)0x8007007E));
 
     /// <summary>MF_E_PLATFORM_NOT_INITIALIZED: the platform was never started.</summary>
-    public static readonly Result NotInitialized = new(unchecked((int)0xC00D36B0));
+    internal static readonly Result NotInitialized = new(unchecked((int)0xC00D36B0));
 
     internal static SharpGenException Absent() => new(NotInitialized, "Media Foundation is not present", null);
 
