@@ -229,22 +229,22 @@ public class GatewayTests
         var agent = AgentCode.Parse($"RCMAG://agent.lan:9000/{Fingerprint.Replace(':', ' ')}/t2");
         Assert.Equal(("agent.lan", 9000, pairing.Fingerprint, "t2"), (agent.Host, agent.Port, agent.Fingerprint, agent.Token));
         Assert.Equal(agent, AgentCode.Parse(agent.ToString()));
+        Assert.Throws<FormatException>(() => GatewayPairing.Parse(agent.ToString()));  // each code has its own scheme
+        Assert.Throws<FormatException>(() => AgentCode.Parse(pairing.ToString()));
         Assert.Equal("abcd", LinkTls.Normalize(" AB:cd\t"));
     }
 
     [Theory]
-    [InlineData("rcmag://h:1/{fp}/t")]      // other scheme
-    [InlineData("rcmgw://h:1/{fp}")]        // missing token
-    [InlineData("rcmgw://h/{fp}/t")]        // no port
-    [InlineData("rcmgw://:1/{fp}/t")]       // no host
-    [InlineData("rcmgw://h:x/{fp}/t")]      // bad port
-    [InlineData("rcmgw://h:1/abcd/t")]      // short fingerprint
-    public void Broken_codes_are_refused(string code)
+    [InlineData("h:1/{fp}")]        // missing token
+    [InlineData("h/{fp}/t")]        // no port
+    [InlineData(":1/{fp}/t")]       // no host
+    [InlineData("h:x/{fp}/t")]      // bad port
+    [InlineData("h:1/abcd/t")]      // short fingerprint
+    public void Broken_codes_are_refused(string rest)
     {
-        var gateway = code.Replace("{fp}", Fingerprint);
-        Assert.Throws<FormatException>(() => GatewayPairing.Parse(gateway));
-        var agent = gateway.Replace("rcmag://", "rcmgw:/").Replace("rcmgw://", "rcmag://");
-        Assert.Throws<FormatException>(() => AgentCode.Parse(agent));
+        rest = rest.Replace("{fp}", Fingerprint);
+        Assert.Throws<FormatException>(() => GatewayPairing.Parse(GatewayPairing.Scheme + rest));
+        Assert.Throws<FormatException>(() => AgentCode.Parse(AgentCode.Scheme + rest));
     }
 
     [Theory]

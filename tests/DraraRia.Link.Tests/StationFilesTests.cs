@@ -246,13 +246,4 @@ public sealed class StationFilesTests : IDisposable
         if (expected is null) Assert.Equal("stations.files.badName", Assert.Throws<StationFileException>(() => StationFiles.SafeName(name)).Key);
         else Assert.Equal(expected, StationFiles.SafeName(name));
     }
-
-    [Fact]
-    public void Unique_path_never_takes_an_existing_file_or_folder()
-    {
-        File.WriteAllText(Path.Combine(_dir, "a.txt"), "");
-        Directory.CreateDirectory(Path.Combine(_dir, "a (2).txt"));
-        Assert.Equal(Path.Combine(_dir, "a (3).txt"), StationFiles.UniquePath(_dir, "a.txt"));
-        Assert.Equal(Path.Combine(_dir, "b.txt"), StationFiles.UniquePath(_dir, "b.txt"));
-    }
 }

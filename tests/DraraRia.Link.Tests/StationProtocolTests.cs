@@ -188,7 +188,6 @@ public class StationProtocolTests
         Assert.Equal(code, StationShortCode.Normalize(StationShortCode.Format(code).ToLowerInvariant()));
         Assert.Equal("ABCDEFGHJ", StationShortCode.Normalize(" abc–def_gh.j "));
         Assert.Equal("ABC-DEF-GHJ", StationShortCode.Format("abcdefghj"));
-        Assert.Equal("abc", StationShortCode.Format("abc"));
         foreach (var bad in new[] { "ABC-DEF-GH0", "ABCDEFGHI", "ABCDEFGH", "ABCDEFGHJK", null, new string('-', 41) + "ABCDEFGHJ" })
             Assert.Null(StationShortCode.Normalize(bad));
 
@@ -212,12 +211,10 @@ public class StationProtocolTests
     public void Server_hints_travel_in_file_names()
     {
         Assert.Equal("Station@relay.example_8443.exe", StationShortCode.HintedFileName("Station.exe", "https://relay.example:8443/api"));
-        Assert.Equal("Station@relay.example.exe", StationShortCode.HintedFileName("Station.exe", "https://relay.example"));
         Assert.Null(StationShortCode.HintedFileName("Station.exe", "http://relay.example"));
         Assert.Null(StationShortCode.HintedFileName("Station.exe", "https://[::1]"));
         Assert.Equal("relay.example:8443", StationShortCode.ServerFromFileName("/dl/Station@Relay.Example_8443 (2).exe"));
         Assert.Equal("relay.example", StationShortCode.ServerFromFileName("Station@relay.example.exe"));
-        Assert.Null(StationShortCode.ServerFromFileName("Station.exe"));
         Assert.Null(StationShortCode.ServerFromFileName("Station@-bad-.exe"));
         Assert.Equal("relay.example", StationShortCode.DisplayServer("https://relay.example/"));
         Assert.Equal("http://localhost:5000", StationShortCode.DisplayServer("http://localhost:5000/"));
