@@ -95,7 +95,7 @@ public sealed partial class ScreenCapture : IStationDesktop, IDisposable
     }
 
     public RemoteFrame? Capture(int monitor, bool key, int quality, uint number, long capturedMs)
-        => Capture(new StationCaptureRequest(monitor, key, quality, (byte)RemoteEncoding.Jpeg, 0, 15, number, capturedMs, false));
+        => Capture(new StationCaptureRequest(monitor, key, quality, (byte)RemoteTile.Jpeg, 0, 15, number, capturedMs, false));
 
     public RemoteFrame? Capture(StationCaptureRequest request)
     {
@@ -145,7 +145,7 @@ public sealed partial class ScreenCapture : IStationDesktop, IDisposable
             key = true;
         }
         var m = monitors[monitor];
-        if (request.Codec == (byte)RemoteEncoding.H264 && _video.Available)
+        if (request.Codec == (byte)RemoteTile.H264 && _video.Available)
         {
             var h264 = CaptureH264(m, monitor, request with { Key = key }, out var unavailable);
             // When H.264 cannot serve this request, the same call falls through to JPEG tiles. The
@@ -170,8 +170,8 @@ public sealed partial class ScreenCapture : IStationDesktop, IDisposable
         if (dirty.Count == 0) return null;
         var tiles = new List<RemoteTile>(dirty.Count);
         foreach (var rect in dirty)
-            tiles.Add(new RemoteTile(rect.X, rect.Y, rect.Width, rect.Height, (byte)RemoteEncoding.Jpeg, EncodeJpeg(_buffer, stride, rect, quality)));
-        return new RemoteFrame((byte)monitor, number, capturedMs, m.Width, m.Height, key, (byte)RemoteEncoding.Jpeg, tiles);
+            tiles.Add(new RemoteTile(rect.X, rect.Y, rect.Width, rect.Height, (byte)RemoteTile.Jpeg, EncodeJpeg(_buffer, stride, rect, quality)));
+        return new RemoteFrame((byte)monitor, number, capturedMs, m.Width, m.Height, key, (byte)RemoteTile.Jpeg, tiles);
     }
 
     private RemoteFrame? CaptureH264(StationMonitor m, int index, StationCaptureRequest request, out bool useTiles)
@@ -295,6 +295,42 @@ public sealed partial class ScreenCapture : IStationDesktop, IDisposable
         _dxgi = null;
         _dxgiMonitor = -1;
         _dxgiHasImage = false;
+    }
+
+    /// <summary>
+    /// Fills <see cref="_buffer"/> with the monitor's pixels: DXGI Desktop Duplication first, GDI
+    /// when DXGI is not allowed, keeps failing or has no image yet. False means no new image.
+    /// </summary>
+    private bool CaptureInto(StationMonitor m, int index, bool key)
+    {
+        if (_allowDxgi && _dxgiFailures < 5)
+        {
+            try
+            {
+                EnsureDxgi(m, index);
+                // A duplicator of another size (null) is dropped and rebuilt on the next call;
+                // this frame is taken through GDI.
+                var captured = _dxgi?.Capture(_buffer, m.Width * 4, key ? 100 : 30);
+                if (captured == true)
+                {
+                    _dxgiFailures = 0;
+                    _dxgiHasImage = true;
+                    _imageAt = Environment.TickCount64;
+                    return true;
+                }
+                // A timeout leaves the last image in the buffer: it is sent again only as a key
+                // frame. Before the first image GDI fills in.
+                if (captured == false && _dxgiHasImage)
+                    return key;
+                if (captured is null && _dxgi is not null)
+                    ResetDxgi();
+            }
+            catch (Exception ex) when (ex is SharpGen.Runtime.SharpGenException or COMException or InvalidOperationException)
+            {
+                DxgiFailed(ex);
+            }
+        }
+        return CaptureGdi(m);
     }
 
     private unsafe bool CaptureGdi(StationMonitor m)

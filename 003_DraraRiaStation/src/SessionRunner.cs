@@ -95,14 +95,89 @@ public sealed partial class SessionRunner(StationConfig config, ECDsa? identity,
         }
     }
 
-    private static string Short(string id) => id.Length <= 8 ? id : id[..8];
+    /// Asks for consent when the config requires it or the runner forces it, connects the relay
+    /// with the offer's ticket and serves the session until either side ends it. The answer to
+    /// the offer is "accepted" only once the relay is connected and the session runs.
+    private async Task RunAcceptedAsync(StationControlMessage offer, StationTicketPayload ticket, Uri relay, CancellationToken cancel)
+    {
+        var sessionId = ticket.SessionId;
+        if (ForceConsent || config.ConsentRequired)
+        {
+            // Without a prompt there is nobody to ask, so the offer finds no user; otherwise null
+            // from the prompt means its time ran out.
+            var consent = Prompt is null ? null : await Prompt.AskConsentAsync(ticket,
+                offer.ConsentSeconds > 0 ? offer.ConsentSeconds : config.ConsentSeconds, cancel);
+            if (consent != true)
+            {
+                log.LogInformation("Sesja {Sid}: brak zgody ({Consent})", Short(sessionId), consent);
+                await Result(sessionId, Prompt is null ? StationControlMessage.Results.NoUser
+                    : consent == false ? StationControlMessage.Results.Declined : StationControlMessage.Results.Timeout, null);
+                return;
+            }
+        }
+        // Without the station's identity there is no Hello to prove it, so the offer fails.
+        if (_identity is not { } identity)
+        {
+            await Result(sessionId, StationControlMessage.Results.Failed, L.T("stations.station.notInstalled"));
+            return;
+        }
+        using var display = AllowVirtualDisplay ? new VirtualDisplayGuard(text => _ = Event(sessionId, "display", text)) : null;
+        StationChannel channel;
+        try
+        {
+            channel = await StationChannel.ConnectAsync(new Uri(relay + "?t=" + offer.Ticket), config.TlsPin, cancel);
+        }
+        catch (Exception ex) when (ex is WebSocketException or HttpRequestException or IOException or OperationCanceledException)
+        {
+            log.LogWarning("Sesja {Sid}: przekaźnik niedostępny – {Message}", Short(sessionId), ex.Message);
+            await Result(sessionId, StationControlMessage.Results.Failed, ex.Message);
+            return;
+        }
+        await using (channel)
+        {
+            using var desktop = new ScreenCapture(AllowDxgi);
+            var files = new StationFiles(SendRaw, () => Current?.Link.Pending ?? 0)
+            {
+                Run = FileRunner,
+                KnownFolder = KnownFolder,
+                MaxBytes = Math.Max(1, ticket.MaxFileMb) * 1024L * 1024L,
+            };
+            await using var session = new StationHostSession(channel, identity, ticket, desktop, new StationInput(),
+                new StationClipboard(), Prompt?.Ui, Info, files, DirectConnector(offer, ticket))
+            {
+                SasHandler = Sas,
+            };
+            session.ControlTaken += () => _ = Event(sessionId, "control", ticket.DisplayName ?? ticket.Login);
+            session.Transferred += (name, size, direction) => _ = Event(sessionId, direction == "put" ? "upload" : "download", $"{name} ({size} B)");
+            session.PathChanged += path => _ = Event(sessionId, "path", path.Describe());
+            Current = session;
+            await Result(sessionId, StationControlMessage.Results.Accepted, null);
+            Started?.Invoke(session);
+            log.LogInformation("Sesja {Sid}: połączono ({Technician})", Short(sessionId), ticket.DisplayName ?? ticket.Login);
+            string reason;
+            try
+            {
+                reason = await session.Finished.WaitAsync(cancel);
+            }
+            catch (OperationCanceledException)
+            {
+                // Stopping the station ends the session with a Bye to the technician.
+                reason = L.T("stations.session.ended");
+                await session.DisconnectAsync(reason);
+            }
+            log.LogInformation("Sesja {Sid}: koniec – {Reason}", Short(sessionId), reason);
+            await Event(sessionId, "ended", reason);
+        }
+    }
+
+    internal static string Short(string id) => id.Length <= 8 ? id : id[..8];
 
     private static Task SendThrough(StationHostSession session, StationMessageType type, byte[] payload)
         => session.SendRawAsync(type, payload);
 
     private StationDirectConnector? DirectConnector(StationControlMessage offer, StationTicketPayload ticket)
         => AllowDirect && ticket.Direct is true && offer.IceServers is { } servers
-            ? new StationDirectConnector(server: false, new StationDirectOptions
+            ? new StationDirectConnector(offerer: false, new StationDirectOptions
               {
                   IceServers = servers,
                   AllowTurn = servers.Any(s => s.Username is not null),

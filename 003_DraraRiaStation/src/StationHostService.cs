@@ -111,7 +111,7 @@ public sealed class StationHostService(ILogger<StationHostService> log) : Backgr
             or JsonException or UnauthorizedAccessException)
         {
             // Serwer zawsze dostaje wynik, także gdy pomocnik zawiódł.
-            log.LogWarning("Sesja {Sid}: proces pomocniczy – {Message}", sessionId[..8], ex.Message);
+            log.LogWarning("Sesja {Sid}: proces pomocniczy – {Message}", SessionRunner.Short(sessionId ?? ""), ex.Message);
             await control.ResultAsync(sessionId, "failed", ex.Message);
         }
         finally

@@ -13,7 +13,7 @@ namespace DraraRia.Station;
 /// <summary>
 /// Der virtuelle Bildschirm des Mitschnitt-Dienstes.
 /// </summary>
-internal static class VirtualDisplay
+internal static partial class VirtualDisplay
 {
     /// <summary>
     /// This hardware ID is written when the root device is created and is matched again in Find.
