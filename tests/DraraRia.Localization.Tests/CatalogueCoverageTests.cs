@@ -4,13 +4,13 @@ using System.Text.RegularExpressions;
 namespace DraraRia.Catalogues.Tests;
 
 /// <summary>
-/// Every key the code of the five folders looks up or sends as a code has a Polish and an English entry.
-/// Recognised in *.cs: any quoted "stations.…"/"gateway.…" literal (L.T/L.F/L.Has/L.In(..).T arguments,
-/// exception and reply codes, keys returned or sent as codes) outside comment lines and <c>const string</c>
-/// declarations, and
-/// <c>LocalizationKeys.…</c> constants passed to T/F/Has. In *.xaml: any dotted stations.…/gateway.… word
-/// ({ui:T stations.x.y}, {ui:T Key=stations.x.y}, Key="stations.x.y") outside comment lines. Plus the server error codes
-/// (LocalizationKeys.Stations.Api) the station shows through L.Has/L.T.
+/// The catalogues against the sources of the five folders (001..005, *.cs and *.xaml, bin/obj skipped).
+/// Keys recognised in *.cs: every quoted "stations.…"/"gateway.…" literal (L.T/L.F/L.Has/L.In(..).T
+/// arguments, exception and reply codes, keys returned or sent as codes) outside comment lines and
+/// <c>const string</c> declarations, and <c>LocalizationKeys.…</c> constants passed to T/F/Has. In *.xaml:
+/// every dotted stations.…/gateway.… word ({ui:T stations.x.y}, {ui:T Key=stations.x.y}, Key="stations.x.y")
+/// outside comment lines. Plus the server error codes (LocalizationKeys.Stations.Api) the station shows
+/// through L.Has/L.T.
 /// </summary>
 public partial class CatalogueCoverageTests
 {
@@ -26,8 +26,20 @@ public partial class CatalogueCoverageTests
     [GeneratedRegex(@"\bconst\s+string\b")]
     private static partial Regex ConstDeclaration();
 
+    [GeneratedRegex(@"L\.[FT]\(\s*""((?:stations|gateway)(?:\.[A-Za-z0-9_-]+)+)""")]
+    private static partial Regex FormatCall();
+
+    [GeneratedRegex(@"\(\s*""(\w+)""\s*,|\[""(\w+)""\]\s*=")]
+    private static partial Regex ArgumentName();
+
     [GeneratedRegex(@"\{(\w+)(?::[^}]*)?\}")]
     private static partial Regex Placeholder();
+
+    private static IEnumerable<string> SourceFiles(string root, string pattern) =>
+        Directory.GetDirectories(root, "00?_*")
+            .SelectMany(d => Directory.EnumerateFiles(d, pattern, SearchOption.AllDirectories))
+            .Where(f => !f.Contains($"{Path.DirectorySeparatorChar}obj{Path.DirectorySeparatorChar}")
+                        && !f.Contains($"{Path.DirectorySeparatorChar}bin{Path.DirectorySeparatorChar}"));
 
     private static string RepoRoot()
     {
@@ -42,12 +54,7 @@ public partial class CatalogueCoverageTests
     {
         var root = RepoRoot();
         var keys = new Dictionary<string, string>(StringComparer.Ordinal);
-        var files = Directory.GetDirectories(root, "00?_*")
-            .SelectMany(d => Directory.EnumerateFiles(d, "*.*", SearchOption.AllDirectories))
-            .Where(f => f.EndsWith(".cs") || f.EndsWith(".xaml"))
-            .Where(f => !f.Contains($"{Path.DirectorySeparatorChar}obj{Path.DirectorySeparatorChar}")
-                        && !f.Contains($"{Path.DirectorySeparatorChar}bin{Path.DirectorySeparatorChar}"));
-        foreach (var file in files)
+        foreach (var file in SourceFiles(root, "*.cs").Concat(SourceFiles(root, "*.xaml")))
         {
             var lines = File.ReadAllLines(file);
             for (var i = 0; i < lines.Length; i++)
@@ -104,8 +111,46 @@ public partial class CatalogueCoverageTests
         Assert.Equal(polish.Keys.Order(), english.Keys.Order());
         var differing = polish.Keys.Where(k => Names(polish[k]) != Names(english[k]));
         Assert.Empty(differing);
+    }
 
-        static string Names(LocalizedEntry entry) => string.Join(",",
-            (entry.Forms?.Values ?? [entry.Text!]).SelectMany(t => Placeholder().Matches(t).Select(m => m.Groups[1].Value)).Distinct().Order());
+    /// <summary>The placeholder names of an entry, sorted and comma-joined.</summary>
+    private static string Names(LocalizedEntry entry) => string.Join(",",
+        (entry.Forms?.Values ?? [entry.Text!]).SelectMany(t => Placeholder().Matches(t).Select(m => m.Groups[1].Value)).Distinct().Order());
+
+    [Fact]
+    public void L_F_and_L_T_calls_pass_exactly_the_placeholders_of_both_texts()
+    {
+        var root = RepoRoot();
+        var wrong = new List<string>();
+        foreach (var file in SourceFiles(root, "*.cs"))
+        {
+            var text = File.ReadAllText(file);
+            foreach (Match call in FormatCall().Matches(text))
+            {
+                var end = CallEnd(text, text.IndexOf('(', call.Index));
+                var passed = ArgumentName().Matches(text[call.Index..end]).Select(m => m.Groups[1].Value + m.Groups[2].Value);
+                foreach (var language in new[] { Localization.Polish, Localization.English })
+                    if (Localization.Catalog(language).TryGetValue(call.Groups[1].Value, out var entry) && Names(entry) != string.Join(",", passed.Distinct().Order()))
+                        wrong.Add($"{call.Groups[1].Value} ({language}): text has {{{Names(entry)}}}, {Path.GetRelativePath(root, file)} passes {{{string.Join(",", passed)}}}");
+            }
+        }
+        Assert.True(wrong.Count == 0, string.Join("\n", wrong));
+    }
+
+    /// <summary>Index just past the parenthesis that closes the one at <paramref name="open" />, skipping string literals.</summary>
+    private static int CallEnd(string text, int open)
+    {
+        var depth = 0;
+        for (var i = open; i < text.Length; i++)
+        {
+            if (text[i] == '"')
+            {
+                for (i++; i < text.Length && text[i] != '"'; i++)
+                    if (text[i] == '\\') i++;
+            }
+            else if (text[i] == '(') depth++;
+            else if (text[i] == ')' && --depth == 0) return i + 1;
+        }
+        return text.Length;
     }
 }
