@@ -44,6 +44,13 @@ public sealed partial class StationConfig
     private static string IdentityPath => Path.Combine(Directory, "identity.bin");
     public static string StatusPath => Path.Combine(Directory, "status.json");
 
+    /// MIDERIX_STATION_DIR when set; otherwise one machine-wide folder under ProgramData, the
+    /// same for the SYSTEM service and for the interactive user's tray and window.
+    private static string ChooseDirectory()
+        => Environment.GetEnvironmentVariable("MIDERIX_STATION_DIR") is { Length: > 0 } dir
+            ? dir
+            : Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "DraraRia.Station");
+
     public static string Version =>
         typeof(StationConfig).Assembly.GetCustomAttribute<AssemblyInformationalVersionAttribute>()?.InformationalVersion.Split('+')[0] ?? "0";
 
