@@ -101,6 +101,13 @@ public sealed partial class SessionRunner(StationConfig config, ECDsa? identity,
     private async Task RunAcceptedAsync(StationControlMessage offer, StationTicketPayload ticket, Uri relay, CancellationToken cancel)
     {
         var sessionId = ticket.SessionId;
+        // Without the station's identity there is no Hello to prove it, so the offer fails before
+        // anyone is asked.
+        if (_identity is not { } identity)
+        {
+            await Result(sessionId, StationControlMessage.Results.Failed, L.T("stations.station.notInstalled"));
+            return;
+        }
         if (ForceConsent || config.ConsentRequired)
         {
             // Without a prompt there is nobody to ask, so the offer finds no user; otherwise null
@@ -115,13 +122,6 @@ public sealed partial class SessionRunner(StationConfig config, ECDsa? identity,
                 return;
             }
         }
-        // Without the station's identity there is no Hello to prove it, so the offer fails.
-        if (_identity is not { } identity)
-        {
-            await Result(sessionId, StationControlMessage.Results.Failed, L.T("stations.station.notInstalled"));
-            return;
-        }
-        using var display = AllowVirtualDisplay ? new VirtualDisplayGuard(text => _ = Event(sessionId, "display", text)) : null;
         StationChannel channel;
         try
         {
@@ -135,6 +135,8 @@ public sealed partial class SessionRunner(StationConfig config, ECDsa? identity,
         }
         await using (channel)
         {
+            // A headless machine gets its virtual monitor before the capture reads the monitors.
+            using var display = AllowVirtualDisplay ? new VirtualDisplayGuard(text => _ = Event(sessionId, "display", text)) : null;
             using var desktop = new ScreenCapture(AllowDxgi);
             var files = new StationFiles(SendRaw, () => Current?.Link.Pending ?? 0)
             {

@@ -242,7 +242,8 @@ public sealed class VideoPipeline : IDisposable
         else
         {
             _softwareFailed = true;
-            _notice = _hardwareFailed ? "stations.video.fallbackTiles" : "stations.video.fallbackSoftware";
+            // Software runs only without a device or after the hardware failed, so tiles follow.
+            _notice = "stations.video.fallbackTiles";
         }
     }
 
