@@ -115,10 +115,10 @@ internal class Program
                 {
                     await using var station = await StationConsole.StartAsync(
                         Flag(args, "--dir"), Flag(args, "--code"),
-                        enableAutomation: !Has(args, "--no-ui"),
+                        ui: !Has(args, "--no-ui"),
                         filesRoot: Flag(args, "--files"),
-                        logger: logger,
-                        ct: stop.Token);
+                        log: logger,
+                        cancel: stop.Token);
 
                     Console.WriteLine(L.F("stations.station.consoleRunning",
                         ("name", station.Config.Name), ("server", station.Config.ApiUrl)));

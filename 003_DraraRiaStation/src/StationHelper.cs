@@ -54,8 +54,8 @@ public static class StationHelper
             Result = Outcome,
             Event = Status,
             Sas = Sas,
-            FileRunner = SessionRunner.UserFileRunner(session),
-            KnownFolder = SessionRunner.UserKnownFolder(session)
+            FileRunner = SessionRunner.UserFileRunner(session) ?? (action => action()),
+            KnownFolder = SessionRunner.UserKnownFolder(session) ?? StationFiles.DefaultKnownFolder
         };
         _ = Task.Run(ReadReplies);
         await runner.RunAsync(offer, CancellationToken.None);

@@ -1,10 +1,13 @@
 using System.Runtime.InteropServices;
+using System.Windows;
+using System.Windows.Controls;
 using DraraRia.Link.Stations;
 using Colors = System.Windows.Media.Colors;
 using Cursors = System.Windows.Input.Cursors;
 using Image = System.Windows.Controls.Image;
 using Key = System.Windows.Input.Key;
 using KeyEventArgs = System.Windows.Input.KeyEventArgs;
+using Keyboard = System.Windows.Input.Keyboard;
 using MessageBox = System.Windows.MessageBox;
 using MouseButtonEventArgs = System.Windows.Input.MouseButtonEventArgs;
 using Point = System.Windows.Point;

@@ -1,5 +1,7 @@
 using System.Drawing;
 using System.Drawing.Imaging;
+using System.Windows;
+using Size = System.Drawing.Size;
 using Point = System.Windows.Point;
 
 namespace DraraRia.Station.Ui;

@@ -326,11 +326,7 @@ internal sealed class StationMainViewModel : ObservableObject
         StationStatus.Snapshot? status = StationStatus.Read();
         // Online shows as true only when the status is present, online and not revoked.
         StatusIsOnline = status is { Online: true, Revoked: false };
-        StatusOnline = status == null
-            ? L.T("stations.tray.notRunning")
-            : status.Revoked
-                ? L.F("stations.tray.revoked", ("name", status.Name))
-                : L.F(status.Online ? "stations.tray.online" : "stations.tray.offline", ("name", status.Name));
+        StatusOnline = StationScreens.StatusText(status);
     }
 
     /// <summary>
@@ -518,11 +514,11 @@ internal sealed class StationMainViewModel : ObservableObject
                 if (process != null)
                 {
                     await process.WaitForExitAsync();
-                    string result = process.ExitCode == 0
+                    string outcome = process.ExitCode == 0
                         ? L.T("stations.installer.installed")
                         : L.F("stations.installer.failed", ("code", process.ExitCode));
-                    Write(result);
-                    Message(result, process.ExitCode != 0);
+                    Write(outcome);
+                    Message(outcome, process.ExitCode != 0);
                 }
                 return;
             }

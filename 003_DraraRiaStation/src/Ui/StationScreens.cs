@@ -39,6 +39,14 @@ internal static class StationScreens
         return text;
     }
 
+    /// <summary>What the window and the tray show for the service's last status: not running, revoked, online or offline.</summary>
+    public static string StatusText(StationStatus.Snapshot? status)
+        => status == null
+            ? L.T("stations.tray.notRunning")
+            : status.Revoked
+                ? L.F("stations.tray.revoked", ("name", status.Name))
+                : L.F(status.Online ? "stations.tray.online" : "stations.tray.offline", ("name", status.Name));
+
     public static StationPage InitialPage(
         bool pairProcess,
         bool installed,
