@@ -82,13 +82,19 @@ public sealed class ControlClient(StationConfig config, ECDsa identity, ILogger 
     /// until it is cancelled.</summary>
     public async Task CloseAsync()
     {
-        if (Volatile.Read(ref _socket) is not { State: WebSocketState.Open } socket) return;
+        // Under the send lock: a close is a send, and a WebSocket takes one send at a time.
+        await _sendLock.WaitAsync();
         try
         {
             using var timeout = new CancellationTokenSource(TimeSpan.FromSeconds(5));
-            await socket.CloseOutputAsync(WebSocketCloseStatus.NormalClosure, "closing", timeout.Token);
+            if (Volatile.Read(ref _socket) is { State: WebSocketState.Open or WebSocketState.CloseReceived } socket)
+                await socket.CloseOutputAsync(WebSocketCloseStatus.NormalClosure, "closing", timeout.Token);
         }
         catch (Exception ex) when (ex is WebSocketException or OperationCanceledException or ObjectDisposedException) { }
+        finally
+        {
+            _sendLock.Release();
+        }
     }
 
     /// <summary><c>api/station/control?station=…</c> under the API address, in its WebSocket scheme.</summary>
