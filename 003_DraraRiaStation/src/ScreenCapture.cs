@@ -308,8 +308,8 @@ public sealed partial class ScreenCapture : IStationDesktop, IDisposable
             try
             {
                 EnsureDxgi(m, index);
-                // A duplicator of another size (null) is dropped and rebuilt on the next call;
-                // this frame is taken through GDI.
+                // No duplicator, or one whose output size differs from the monitor list (null),
+                // leaves the frame to GDI; a real mode change fails the acquire and rebuilds it.
                 var captured = _dxgi?.Capture(_buffer, m.Width * 4, key ? 100 : 30);
                 if (captured == true)
                 {
@@ -322,8 +322,6 @@ public sealed partial class ScreenCapture : IStationDesktop, IDisposable
                 // frame. Before the first image GDI fills in.
                 if (captured == false && _dxgiHasImage)
                     return key;
-                if (captured is null && _dxgi is not null)
-                    ResetDxgi();
             }
             catch (Exception ex) when (ex is SharpGen.Runtime.SharpGenException or COMException or InvalidOperationException)
             {

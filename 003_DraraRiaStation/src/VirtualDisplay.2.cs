@@ -21,11 +21,13 @@ internal static partial class VirtualDisplay
         if (Disabled) return;
         try
         {
-            using (Device? existing = Find(present: false))
+            if (Owned) return;
+            using (Device? foreign = Find(present: false))
             {
-                if (existing is not null)
+                // The same driver set up by someone else keeps its device and its settings.
+                if (foreign is not null)
                 {
-                    if (!OwnedMarker) log(L.T("stations.station.virtualDisplayForeign"));
+                    log(L.T("stations.station.virtualDisplayForeign"));
                     return;
                 }
             }
