@@ -51,5 +51,5 @@ internal static class StationTray
     }
 
     /// <summary>The window is this program without arguments, in a process of its own.</summary>
-    private static void OpenWindow() => Process.Start(new ProcessStartInfo(Environment.ProcessPath!) { UseShellExecute = false });
+    private static void OpenWindow() => Process.Start(Environment.ProcessPath!);
 }

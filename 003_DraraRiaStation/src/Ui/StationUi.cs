@@ -24,18 +24,15 @@ public sealed class StationUi : IStationPrompt, IStationUi, IDisposable
 
     public StationUi()
     {
-        Dispatcher? dispatcher = null;
-        using ManualResetEventSlim ready = new();
+        TaskCompletionSource<Dispatcher> ready = new();
         _thread = new Thread(() =>
         {
-            dispatcher = Dispatcher.CurrentDispatcher;
-            ready.Set();
+            ready.SetResult(Dispatcher.CurrentDispatcher);
             Dispatcher.Run();
         }) { IsBackground = true, Name = "DraraRia station UI" };
         _thread.SetApartmentState(ApartmentState.STA);
         _thread.Start();
-        ready.Wait();
-        _dispatcher = dispatcher!;
+        _dispatcher = ready.Task.GetAwaiter().GetResult();
     }
 
     /// <summary>The session's windows: this object.</summary>
