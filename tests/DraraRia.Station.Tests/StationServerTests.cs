@@ -1,4 +1,6 @@
+using System.Net.WebSockets;
 using System.Security.Cryptography;
+using System.Threading.Channels;
 using DraraRia.Link.Stations;
 using DraraRia.Station;
 using DraraRia.Stubs.Server;
@@ -86,18 +88,23 @@ public sealed class StationServerTests
     }
 
     [Fact]
-    public async Task A_revoked_station_stops_reconnecting()
+    public async Task A_dropped_line_is_opened_again_but_a_revoked_station_stops_reconnecting()
     {
         await using var server = await StandInServer.StartAsync();
         var (config, identity, record) = Enrolled(server);
         var client = new ControlClient(config, identity, NullLogger.Instance) { User = () => "anna" };
-        var online = new TaskCompletionSource();
+        var states = Channel.CreateUnbounded<bool>();
         var revoked = new List<string>();
-        client.OnlineChanged += up => { if (up) online.TrySetResult(); };
+        client.OnlineChanged += up => states.Writer.TryWrite(up);
         client.Revoked += revoked.Add;
 
         var run = client.RunAsync(CancellationToken.None);
-        await online.Task.WaitAsync(Wait);
+        Assert.True(await states.Reader.ReadAsync().AsTask().WaitAsync(Wait));
+        // The server drops the line (the welcome went out just before it recorded the line).
+        Assert.True(SpinWait.SpinUntil(() => record.Line is not null, Wait));
+        await record.Line!.CloseAsync(WebSocketCloseStatus.EndpointUnavailable, "restart");
+        Assert.False(await states.Reader.ReadAsync().AsTask().WaitAsync(Wait));
+        Assert.True(await states.Reader.ReadAsync().AsTask().WaitAsync(Wait));
         await server.RevokeAsync(record.Id);
         // RunAsync ends on its own, without a cancel; a later start is told at once and ends as well.
         await run.WaitAsync(Wait);
@@ -105,6 +112,6 @@ public sealed class StationServerTests
             .RunAsync(CancellationToken.None).WaitAsync(Wait);
 
         Assert.Equal([StandInServer.RevokedCode], revoked);
-        Assert.Equal(1, record.Connections);
+        Assert.Equal(2, record.Connections);
     }
 }
