@@ -63,12 +63,16 @@ public sealed class StationChannel : IStationTransport, IAsyncDisposable
     public static StationChannel Start(WebSocket socket)
     {
         var channel = new StationChannel(socket);
-        // Receiving starts at once; handlers attached after Start can miss the first messages.
-        _ = Task.Run(channel.ReceiveLoopAsync);
+        // Receiving starts at once but hands out nothing before the first Received handler is attached.
+        channel._receiving = Task.Run(channel.ReceiveLoopAsync);
         return channel;
     }
 
-    public event Action<byte[]>? Received;
+    public event Action<byte[]>? Received
+    {
+        add { _onReceived += value; _listening.TrySetResult(); }
+        remove => _onReceived -= value;
+    }
     public event Action<string?>? Closed;
     public long BytesSent => Interlocked.Read(ref _sent);
     public long BytesReceived => Interlocked.Read(ref _received);
@@ -108,6 +112,7 @@ public sealed class StationChannel : IStationTransport, IAsyncDisposable
         string? reason = null;
         try
         {
+            await _listening.Task.WaitAsync(_stop.Token);
             while (!_stop.IsCancellationRequested)
             {
                 int length = 0;
@@ -137,7 +142,7 @@ public sealed class StationChannel : IStationTransport, IAsyncDisposable
                 Interlocked.Exchange(ref _lastReceived, Environment.TickCount64);
                 // Each message is handed out as a fresh copy because the receive buffer is reused
                 // for the next one.
-                Received?.Invoke(buffer.AsSpan(0, length).ToArray());
+                _onReceived?.Invoke(buffer.AsSpan(0, length).ToArray());
             }
         }
         catch (Exception ex) when (ex is WebSocketException or IOException or OperationCanceledException
@@ -160,15 +165,20 @@ public sealed class StationChannel : IStationTransport, IAsyncDisposable
 
     public async ValueTask DisposeAsync()
     {
-        // Read the state before Close cancels _stop, which can abort the socket and change it.
-        var open = _socket.State == WebSocketState.Open;
-        Close(null);
-        if (open)
+        // The close handshake runs before Close cancels _stop: cancelling the pending receive aborts the socket,
+        // and an aborted socket can drop what was sent last (a Bye) on its way out.
+        _listening.TrySetResult();
+        if (_socket.State == WebSocketState.Open)
         {
             // The close handshake is bounded at 3 seconds so a silent peer cannot stall disposal.
-            try { await _socket.CloseOutputAsync(WebSocketCloseStatus.NormalClosure, null, CancellationToken.None).WaitAsync(TimeSpan.FromSeconds(3)); }
+            try
+            {
+                await _socket.CloseOutputAsync(WebSocketCloseStatus.NormalClosure, null, CancellationToken.None).WaitAsync(TimeSpan.FromSeconds(3));
+                await _receiving.WaitAsync(TimeSpan.FromSeconds(3));
+            }
             catch (Exception ex) when (ex is WebSocketException or TimeoutException or OperationCanceledException or ObjectDisposedException) { }
         }
+        Close(null);
         _socket.Dispose();
     }
 
@@ -177,6 +187,9 @@ public sealed class StationChannel : IStationTransport, IAsyncDisposable
     private readonly WebSocket _socket;
     private readonly SemaphoreSlim _sendLock = new(1, 1);
     private readonly CancellationTokenSource _stop = new();
+    private Task _receiving = Task.CompletedTask;
+    private Action<byte[]>? _onReceived;
+    private readonly TaskCompletionSource _listening = new(TaskCreationOptions.RunContinuationsAsynchronously);
     private int _closed;
     private long _sent, _received;
     private int _pending;

@@ -368,9 +368,11 @@ public sealed class StationHostSession : IAsyncDisposable
 
     private void StartCapture()
     {
-        _captureThread = new Thread(CaptureLoop) { IsBackground = true, Name = "rcm-station-capture",
+        var thread = new Thread(CaptureLoop) { IsBackground = true, Name = "rcm-station-capture",
             Priority = ThreadPriority.AboveNormal };
-        _captureThread.Start();
+        // Published only once started, so a DisposeAsync racing this never joins an unstarted thread.
+        thread.Start();
+        _captureThread = thread;
     }
 
     private void CaptureLoop()
