@@ -14,21 +14,20 @@ sealed class Loopback : IAsyncDisposable
     /// <summary>How long a test waits for something the other side does (generous for a loaded machine).</summary>
     public static readonly TimeSpan Wait = TimeSpan.FromSeconds(10);
     public required StandInServer Server { get; init; }
-    public required StandInSession Session { get; init; }
     public required StationHostSession Host { get; init; }
     public required StationViewerSession Viewer { get; init; }
     public required Recorder Input { get; init; }
 
     /// <summary>Starts server, host and viewer; <paramref name="helloKey"/> signs the host's hello in place of the
     /// identity the station enrolled with.</summary>
-    public static async Task<Loopback> StartAsync(ECDsa? helloKey = null, StationPermissions permissions = StationPermissions.All)
+    public static async Task<Loopback> StartAsync(ECDsa? helloKey = null)
     {
         var server = await StandInServer.StartAsync();
         var identity = ECDsa.Create(ECCurve.NamedCurves.nistP256);
         server.AddStation(StationId, identity.ExportSubjectPublicKeyInfo());
         var handshake = new StationHandshake();
         var session = server.CreateSession(new SessionRequest(StationId, Convert.ToBase64String(handshake.PublicKey))
-            { Permissions = permissions, DisplayName = "Tech" });
+            { DisplayName = "Tech" });
         handshake.SessionId = session.SessionId;
         var ticket = StationTicket.Verify(session.StationTicket, [server.KeySpki], DateTimeOffset.UtcNow)!;
         var channel = await StationChannel.ConnectAsync(WithTicket(session.RelayUrl, session.StationTicket), null, default);
@@ -37,7 +36,7 @@ sealed class Loopback : IAsyncDisposable
             () => new StationInfoPayload { Hostname = "stand-in" });
         var viewer = await StationViewerSession.ConnectAsync(session.RelayUrl, session.ViewerTicket, handshake,
             session.StationKey, new StationViewSettings(), null, default);
-        return new Loopback { Server = server, Session = session, Host = host, Viewer = viewer, Input = input };
+        return new Loopback { Server = server, Host = host, Viewer = viewer, Input = input };
     }
 
     /// <summary>Waits until both sides hold the cipher.</summary>

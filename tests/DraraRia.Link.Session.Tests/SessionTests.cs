@@ -2,6 +2,7 @@ using System.Collections.Concurrent;
 using System.Net.WebSockets;
 using System.Security.Cryptography;
 using DraraRia.Link.Stations;
+using DraraRia.Stubs.Server;
 using static DraraRia.Link.Session.Tests.Loopback;
 
 namespace DraraRia.Link.Session.Tests;
@@ -109,7 +110,7 @@ public class SessionTests
     [InlineData("foreign key", "401")]
     public async Task RelayRefusesATicketNotValidForTheSession(string fault, string status)
     {
-        await using var server = await DraraRia.Stubs.Server.StandInServer.StartAsync();
+        await using var server = await StandInServer.StartAsync();
         server.AddStation(StationId, ECDsa.Create(ECCurve.NamedCurves.nistP256).ExportSubjectPublicKeyInfo());
         using var handshake = new StationHandshake();
         var session = server.CreateSession(new(StationId, Convert.ToBase64String(handshake.PublicKey)));
