@@ -118,8 +118,9 @@ public sealed class RTCPeerConnection : RTPSession
         return new RtpIceChannel(new ChecklistEntry(local, chosen));
     }
 
-    /// <summary>The controlling side (the one that made the offer) checks once both descriptions are set: every
-    /// remote candidate each round, until one answers with the remote password or the rounds run out.</summary>
+    /// <summary>The controlling side (the one that made the offer) checks once both descriptions are set, paced as
+    /// ICE paces them: each round checks the remote candidates again in their announced (priority) order and takes
+    /// in one more, until one answers with the remote password or the rounds run out.</summary>
     private void StartChecks()
     {
         if (!_controlling || !_localSet || _remotePwd is null || Interlocked.Exchange(ref _checking, 1) != 0) return;
@@ -129,7 +130,7 @@ public sealed class RTCPeerConnection : RTPSession
             for (var round = 0; round < CheckRounds && _selected is null && _closed == 0; round++)
             {
                 RTCIceCandidate[] targets;
-                lock (_remote) targets = _remote.ToArray();
+                lock (_remote) targets = _remote.Take(round + 1).ToArray();
                 foreach (var target in targets)
                     Transmit(Signed(Check, RandomNumberGenerator.GetBytes(8), _remotePwd), target.EndPoint);
                 await Task.Delay(CheckEveryMs);

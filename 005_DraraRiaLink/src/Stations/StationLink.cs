@@ -74,7 +74,6 @@ public sealed class StationLink : IAsyncDisposable
         _relay = relay;
         _sendPath = relay;
         _receivePath = relay;
-        relay.Received += message => OnReceived(relay, message);
         relay.Closed += reason => Close(reason);
         _writer = Task.Run(WriterAsync);
         _monitor = new Timer(_ => Monitor(), null, 500, 500);
@@ -82,7 +81,15 @@ public sealed class StationLink : IAsyncDisposable
 
     /// <summary>The key exchange drives application cipher state; the link owns its state.</summary>
     public StationCipher? Cipher { get; set; }
-    public event Action<byte[]>? Received;
+    /// <summary>The relay is listened to from the first handler on, so what it brings at once (the station's
+    /// Hello) is not handed to no one.</summary>
+    public event Action<byte[]>? Received
+    {
+        add { _received += value; if (Interlocked.Exchange(ref _listening, 1) == 0) _relay.Received += message => OnReceived(_relay, message); }
+        remove => _received -= value;
+    }
+    private Action<byte[]>? _received;
+    private int _listening;
     public event Action<string>? Closed;
     public event Action<StationPathInfo>? PathChanged;
     public event Action<string>? DirectLost;
@@ -407,7 +414,7 @@ public sealed class StationLink : IAsyncDisposable
         }
         // Subscriber exceptions are swallowed so one bad handler cannot stop delivery inside the
         // receive lock.
-        try { Received?.Invoke(message); }
+        try { _received?.Invoke(message); }
         catch (Exception ex) when (ex is not OutOfMemoryException) { }
     }
 
