@@ -1,8 +1,8 @@
 // Stand-in for SIPSorcery's RTCPeerConnection (the SIPSorcery package is not served here), written from the callers
 // in DraraRia.Link.Direct. One UDP socket per connection; host candidates on loopback and the machine's own IPv4
 // addresses; the offer/answer is a short plain text (ICE user fragment, password, candidates). The offerer checks
-// every remote candidate with a request the answerer proves with its password (HMAC) and takes the first pair that
-// answers; then one ordered, reliable data channel runs over that pair. No STUN, TURN or DTLS.
+// the remote candidates in priority order with a request the answerer proves with its password (HMAC) and takes the
+// first pair that answers; then one ordered, reliable data channel runs over that pair. No STUN, TURN or DTLS.
 using System.Net;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
@@ -25,6 +25,7 @@ public sealed class RTCPeerConnection : RTPSession
     private bool _controlling, _localSet;
     private int _checking, _closed;
     private volatile IPEndPoint? _selected;
+    private RTCPeerConnectionState _state = RTCPeerConnectionState.@new;
     private RTCDataChannel? _channel;
 
     /// <summary>Binds the UDP socket at once; <paramref name="bindPort"/> 0 lets the system choose.
@@ -48,7 +49,6 @@ public sealed class RTCPeerConnection : RTPSession
     public event Action<RTCPeerConnectionState>? onconnectionstatechange;
     public event Action<RTCDataChannel>? ondatachannel;
 
-    public RTCPeerConnectionState connectionState { get; private set; } = RTCPeerConnectionState.@new;
     public RTCIceGatheringState iceGatheringState { get; private set; } = RTCIceGatheringState.@new;
     public RTCSessionDescription? localDescription { get; private set; }
     /// <summary>Only a target for the caller's reflection; the stand-in has no SCTP association.</summary>
@@ -57,7 +57,7 @@ public sealed class RTCPeerConnection : RTPSession
     public Task<RTCDataChannel> createDataChannel(string label, RTCDataChannelInit? init = null)
     {
         var channel = _channel = new RTCDataChannel(this, label);
-        if (connectionState == RTCPeerConnectionState.connected) channel.Open();
+        if (_state == RTCPeerConnectionState.connected) channel.Open();
         return Task.FromResult(channel);
     }
 
@@ -76,7 +76,7 @@ public sealed class RTCPeerConnection : RTPSession
     /// <summary>Sets the description and gathers: every host candidate is raised, then gathering is complete.</summary>
     public Task setLocalDescription(RTCSessionDescriptionInit description)
     {
-        localDescription = new RTCSessionDescription { type = description.type, sdp = description.sdp };
+        localDescription = new RTCSessionDescription { sdp = description.sdp };
         iceGatheringState = RTCIceGatheringState.gathering;
         foreach (var candidate in _local) onicecandidate?.Invoke(candidate);
         iceGatheringState = RTCIceGatheringState.complete;
@@ -212,8 +212,8 @@ public sealed class RTCPeerConnection : RTPSession
 
     private void SetState(RTCPeerConnectionState state)
     {
-        if (connectionState == state || connectionState == RTCPeerConnectionState.closed) return;
-        connectionState = state;
+        if (_state == state || _state == RTCPeerConnectionState.closed) return;
+        _state = state;
         onconnectionstatechange?.Invoke(state);
     }
 

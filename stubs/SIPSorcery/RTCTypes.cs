@@ -6,7 +6,7 @@ namespace SIPSorcery.Net;
 
 public enum RTCPeerConnectionState { @new, connecting, connected, disconnected, failed, closed }
 public enum RTCIceCandidateType { host, srflx, prflx, relay }
-public enum RTCDataChannelState { connecting, open, closing, closed }
+public enum RTCDataChannelState { connecting, open, closed }
 public enum RTCIceGatheringState { @new, gathering, complete }
 public enum RTCSdpType { offer, answer }
 public enum RTCIceCredentialType { password }
@@ -41,7 +41,6 @@ public sealed class RTCSessionDescriptionInit
 
 public sealed class RTCSessionDescription
 {
-    public RTCSdpType type { get; init; }
     public string sdp { get; init; } = "";
 }
 
