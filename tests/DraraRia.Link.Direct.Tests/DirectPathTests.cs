@@ -63,6 +63,52 @@ public class DirectPathTests
         Assert.Empty(pair.ViewerPaths);
         Assert.Equal(("relay", "relay"), (pair.Viewer.Link.Kind, pair.Host.Link.Kind));
     }
+
+    [Fact]
+    public async Task SrflxOnlyNeverSignalsHostCandidatesAndTheAttemptTimesOutOnTheRelay()
+    {
+        var options = new StationDirectOptions
+        {
+            SrflxOnly = true, GatherTimeout = TimeSpan.FromMilliseconds(100), ConnectTimeout = TimeSpan.FromMilliseconds(400),
+            MaxAttempts = 1,
+        };
+        await using var pair = await Pair.StartAsync(direct: true, options: options);
+        await pair.OpenAsync();
+        var sent = await pair.ChatUntilAsync(() => pair.ViewerPaths.Any() && pair.HostTap.Signals.Any(m => m.Op == "answer"));
+        await pair.AssertInOrderAsync(sent);
+
+        Assert.Equal(new StationPathInfo("relay", 0, L.F("stations.path.timeout", ("seconds", 0))), pair.ViewerPaths.Single());
+        Assert.Equal(("relay", "relay", 1), (pair.Viewer.Link.Kind, pair.Host.Link.Kind, pair.ViewerTap.Inner.Attempt));
+        var signals = pair.ViewerTap.Signals.Concat(pair.HostTap.Signals).ToList();
+        Assert.Equal(["answer", "offer"], signals.Select(m => m.Op).Order());
+        Assert.All(signals, m => Assert.DoesNotContain("a=candidate:", m.Sdp));
+    }
+
+    [Theory]
+    [InlineData(0, new[] { 1 }, new byte[] { 3 })]
+    [InlineData(61440, new[] { 61441 }, new byte[] { 3 })]
+    [InlineData(130000, new[] { 61441, 61441, 7121 }, new byte[] { 1, 0, 2 })]
+    public void FragmentsFitOneDatagramAndReassembleOnlyInOrder(int size, int[] chunks, byte[] flags)
+    {
+        var message = RandomNumberGenerator.GetBytes(size);
+        var parts = StationFragments.Split(message).ToList();
+        Assert.Equal(chunks, parts.Select(p => p.Length));
+        Assert.Equal(flags, parts.Select(p => p[0]));
+
+        var reassembler = new StationReassembler(size);
+        // A keepalive between fragments leaves the message being assembled alone.
+        var results = parts.SelectMany(p => new[] { reassembler.Add(p), reassembler.Add(StationFragments.Control(StationFragments.Ping, 7)) }).ToList();
+        Assert.Equal(message, results[^2]);
+        Assert.All(results.SkipLast(2), Assert.Null);
+
+        if (parts.Count < 2) return;
+        Assert.Throws<InvalidDataException>(() => new StationReassembler(size).Add(parts[1]));
+        var restarted = new StationReassembler(size);
+        restarted.Add(parts[0]);
+        Assert.Throws<InvalidDataException>(() => restarted.Add(parts[0]));
+        var small = new StationReassembler(size - 1);
+        Assert.Throws<InvalidDataException>(() => parts.ForEach(p => small.Add(p)));
+    }
 }
 
 /// <summary>Server, host and viewer with direct connectors; records frames, chat and path changes of both sides.</summary>
@@ -79,7 +125,7 @@ sealed class Pair : IAsyncDisposable
     public ConcurrentQueue<StationPathInfo> ViewerPaths { get; } = new();
     public ConcurrentQueue<StationPathInfo> HostPaths { get; } = new();
 
-    public static async Task<Pair> StartAsync(bool direct, TimeSpan? retry = null)
+    public static async Task<Pair> StartAsync(bool direct, TimeSpan? retry = null, StationDirectOptions? options = null)
     {
         var server = await StandInServer.StartAsync();
         var identity = ECDsa.Create(ECCurve.NamedCurves.nistP256);
@@ -89,7 +135,7 @@ sealed class Pair : IAsyncDisposable
             { Direct = direct, DisplayName = "Tech" });
         handshake.SessionId = session.SessionId;
         var ticket = StationTicket.Verify(session.StationTicket, [server.KeySpki], DateTimeOffset.UtcNow)!;
-        var options = new StationDirectOptions { RetryDelay = retry ?? TimeSpan.FromMinutes(5) };
+        options ??= new StationDirectOptions { RetryDelay = retry ?? TimeSpan.FromMinutes(5) };
         var hostTap = new Tap(new StationDirectConnector(offerer: false, options));
         var viewerTap = new Tap(new StationDirectConnector(offerer: true, options));
         var channel = await StationChannel.ConnectAsync(new Uri(session.RelayUrl + "?t=" + Uri.EscapeDataString(session.StationTicket)), null, default);
@@ -173,7 +219,8 @@ sealed class Tap(StationDirectConnector inner) : IStationDirectConnector, IStati
     public void HandleSignal(StationTransportMessage message) => inner.HandleSignal(message);
     public void Lost(string reason) => inner.Lost(reason);
     public ValueTask DisposeAsync() => inner.DisposeAsync();
-    public void SendSignal(StationTransportMessage message) => _host!.SendSignal(message);
+    public ConcurrentQueue<StationTransportMessage> Signals { get; } = new();
+    public void SendSignal(StationTransportMessage message) { Signals.Enqueue(message); _host!.SendSignal(message); }
     public void Opened(IStationTransport transport) { Transport.TrySetResult(transport); _host!.Opened(transport); }
     public void Failed(string reason) => _host!.Failed(reason);
 }
