@@ -39,7 +39,9 @@ public sealed class RTCPeerConnection : RTPSession
         var addresses = NetworkInterface.GetAllNetworkInterfaces()
             .Where(n => n.OperationalStatus == OperationalStatus.Up)
             .SelectMany(n => n.GetIPProperties().UnicastAddresses.Select(u => u.Address))
-            .Where(a => a.AddressFamily == AddressFamily.InterNetwork && !IPAddress.IsLoopback(a));
+            .Where(a => a.AddressFamily == AddressFamily.InterNetwork && !IPAddress.IsLoopback(a))
+            // The setting keeps every check on this machine's loopback (tests, CI).
+            .Where(_ => Environment.GetEnvironmentVariable("SIPSORCERY_STANDIN_LOOPBACK_ONLY") != "1");
         foreach (var address in addresses.Prepend(IPAddress.Loopback).Distinct())
             _local.Add(RTCIceCandidate.Host(new IPEndPoint(address, port), _local.Count));
         _ = Task.Run(ReceiveAsync);
