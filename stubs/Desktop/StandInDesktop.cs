@@ -17,8 +17,6 @@ public sealed class StandInDesktop(int width = 320, int height = 200) : IStation
     public IReadOnlyList<StationMonitor> Monitors { get; } = [new StationMonitor(0, "stand-in", 0, 0, width, height, true)];
     public string CaptureKind => "stand-in";
     public string DesktopKind => "normal";
-    /// <summary>Captures served so far.</summary>
-    public int Captures => _step;
 
     public RemoteFrame? Capture(StationCaptureRequest request)
     {

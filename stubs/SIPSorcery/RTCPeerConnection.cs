@@ -1,6 +1,6 @@
 // Stand-in for SIPSorcery's RTCPeerConnection (the SIPSorcery package is not served here), written from the callers
-// in DraraRia.Link.Direct. One UDP socket per connection; host candidates on loopback and the machine's own IPv4
-// addresses; the offer/answer is a short plain text (ICE user fragment, password, candidates). The offerer checks
+// in DraraRia.Link.Direct. One UDP socket per connection; host candidates on loopback only (with the setting
+// SIPSORCERY_STANDIN_HOST_ADDRESSES=1 also on the machine's own IPv4 addresses); the offer/answer is a short plain text (ICE user fragment, password, candidates). The offerer checks
 // the remote candidates in priority order with a request the answerer proves with its password (HMAC) and takes the
 // first pair that answers; then one ordered, reliable data channel runs over that pair. No STUN, TURN or DTLS.
 using System.Net;
@@ -34,14 +34,13 @@ public sealed class RTCPeerConnection : RTPSession
         bool videoAsSingleStream = false)
     {
         _socket.ReceiveBufferSize = 4 << 20;
-        _socket.Bind(new IPEndPoint(IPAddress.Any, bindPort));
+        var hostAddresses = Environment.GetEnvironmentVariable("SIPSORCERY_STANDIN_HOST_ADDRESSES") == "1";
+        _socket.Bind(new IPEndPoint(hostAddresses ? IPAddress.Any : IPAddress.Loopback, bindPort));
         var port = ((IPEndPoint)_socket.LocalEndPoint!).Port;
         var addresses = NetworkInterface.GetAllNetworkInterfaces()
             .Where(n => n.OperationalStatus == OperationalStatus.Up)
             .SelectMany(n => n.GetIPProperties().UnicastAddresses.Select(u => u.Address))
-            .Where(a => a.AddressFamily == AddressFamily.InterNetwork && !IPAddress.IsLoopback(a))
-            // The setting keeps every check on this machine's loopback (tests, CI).
-            .Where(_ => Environment.GetEnvironmentVariable("SIPSORCERY_STANDIN_LOOPBACK_ONLY") != "1");
+            .Where(a => hostAddresses && a.AddressFamily == AddressFamily.InterNetwork && !IPAddress.IsLoopback(a));
         foreach (var address in addresses.Prepend(IPAddress.Loopback).Distinct())
             _local.Add(RTCIceCandidate.Host(new IPEndPoint(address, port), _local.Count));
         _ = Task.Run(ReceiveAsync);

@@ -133,16 +133,6 @@ public sealed partial class StandInServer
         catch (Exception ex) when (ex is WebSocketException or ObjectDisposedException) { return false; }
     }
 
-    /// <summary>Changes a station's settings and tells it, when online, with <c>config</c>.</summary>
-    public Task<bool> ConfigureAsync(string stationId, string? name = null, string? mode = null, int consentSeconds = 0)
-    {
-        var station = Stations[stationId];
-        if (name is not null) station.Name = name;
-        if (mode is not null) station.Mode = mode;
-        if (consentSeconds > 0) station.ConsentSeconds = consentSeconds;
-        return SendAsync(stationId, ConfigMessage(station, StationControlMessage.Ops.Config));
-    }
-
     /// <summary>Revokes a station: it is told so with <c>revoke</c> now, and at every later connection.</summary>
     public async Task RevokeAsync(string stationId)
     {

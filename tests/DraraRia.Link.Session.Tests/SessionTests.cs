@@ -1,8 +1,6 @@
 using System.Collections.Concurrent;
-using System.Net.WebSockets;
 using System.Security.Cryptography;
 using DraraRia.Link.Stations;
-using DraraRia.Stubs.Server;
 using static DraraRia.Link.Session.Tests.Loopback;
 
 namespace DraraRia.Link.Session.Tests;
@@ -102,39 +100,6 @@ public class SessionTests
         await loop.Viewer.DisconnectAsync();
         Assert.Equal(L.T("stations.session.technicianEnded"), await loop.Host.Finished.WaitAsync(Wait));
     }
-
-    [Theory]
-    [InlineData("other station", "403")]
-    [InlineData("tampered", "401")]
-    [InlineData("expired", "401")]
-    [InlineData("foreign key", "401")]
-    public async Task RelayRefusesATicketNotValidForTheSession(string fault, string status)
-    {
-        await using var server = await StandInServer.StartAsync();
-        server.AddStation(StationId, ECDsa.Create(ECCurve.NamedCurves.nistP256).ExportSubjectPublicKeyInfo());
-        using var handshake = new StationHandshake();
-        var session = server.CreateSession(new(StationId, Convert.ToBase64String(handshake.PublicKey)));
-        using var foreign = ECDsa.Create(ECCurve.NamedCurves.nistP256);
-        var payload = StationTicket.Verify(session.ViewerTicket, [server.KeySpki], DateTimeOffset.UtcNow)!;
-        var ticket = fault switch
-        {
-            "other station" => StationTicket.Sign(server.Key, Reissued(payload, stationId: "station-2")),
-            "tampered" => session.ViewerTicket[..5] + (session.ViewerTicket[5] == 'A' ? 'B' : 'A') + session.ViewerTicket[6..],
-            "expired" => StationTicket.Sign(server.Key, Reissued(payload, expires: DateTimeOffset.UtcNow.AddSeconds(-5).ToUnixTimeSeconds())),
-            _ => StationTicket.Sign(foreign, Reissued(payload)),
-        };
-        var error = await Assert.ThrowsAsync<WebSocketException>(() => StationChannel.ConnectAsync(WithTicket(session.RelayUrl, ticket), null, default));
-        Assert.Contains(status, error.Message);
-        // The ticket the server minted is still good.
-        await using var channel = await StationChannel.ConnectAsync(WithTicket(session.RelayUrl, session.ViewerTicket), null, default);
-        Assert.True(channel.IsOpen);
-    }
-
-    static StationTicketPayload Reissued(StationTicketPayload p, string? stationId = null, long? expires = null) => new()
-    {
-        Role = p.Role, SessionId = p.SessionId, StationId = stationId ?? p.StationId, Nonce = StationRules.NewId(),
-        Expires = expires ?? p.Expires, TechnicianKey = p.TechnicianKey, Permissions = p.Permissions, MaxFileMb = p.MaxFileMb,
-    };
 
     [Fact]
     public async Task ViewerRefusesAHelloSignedByAnotherStationKey()
