@@ -179,6 +179,8 @@ public sealed class ControlClient(StationConfig config, ECDsa identity, ILogger 
             break;
         case StationControlMessage.Ops.Revoke:
             _revoked = true;
+            // Offline first, so the revocation is the last state a listener (the status file) hears.
+            SetOnline(false);
             Revoked?.Invoke(message.Code ?? message.Error ?? "");
             await CloseAsync();
             break;
