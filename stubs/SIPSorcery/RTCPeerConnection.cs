@@ -1,8 +1,9 @@
 // Stand-in for SIPSorcery's RTCPeerConnection (the SIPSorcery package is not served here), written from the callers
 // in DraraRia.Link.Direct. One UDP socket per connection; host candidates on loopback only (with the setting
-// SIPSORCERY_STANDIN_HOST_ADDRESSES=1 also on the machine's own IPv4 addresses); the offer/answer is a short plain text (ICE user fragment, password, candidates). The offerer checks
-// the remote candidates in priority order with a request the answerer proves with its password (HMAC) and takes the
-// first pair that answers; then one ordered, reliable data channel runs over that pair. No STUN, TURN or DTLS.
+// SIPSORCERY_STANDIN_HOST_ADDRESSES=1 also on the machine's own IPv4 addresses); the offer/answer is a short plain
+// text (ICE user fragment, password, candidates). The offerer checks the remote candidates in priority order with a
+// request the answerer proves with its password (HMAC) and takes the first pair that answers; then one ordered,
+// reliable data channel runs over that pair. No STUN, TURN or DTLS.
 using System.Net;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
