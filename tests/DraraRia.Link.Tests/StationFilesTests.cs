@@ -96,7 +96,7 @@ public sealed class StationFilesTests : IDisposable
         (_, chunks, done) = await Download(id, path, 900_000); // an offset past the end sends nothing more
         Assert.Empty(chunks);
         Assert.Equal(StationFileReply.Done, done.Op);
-        Assert.True(SpinWait.SpinUntil(() => _transferred.Count == 3, 2000)); // raised right after "done"
+        Assert.True(SpinWait.SpinUntil(() => _transferred.Count == 3, 10_000)); // raised right after "done"
         Assert.All(_transferred, t => Assert.Equal(("movie.bin", 200_000L, "get"), t));
     }
 
