@@ -1,9 +1,9 @@
 // Stand-in for SIPSorcery's RTCPeerConnection (the SIPSorcery package is not served here), written from the callers
-// in DraraRia.Link.Direct. One UDP socket per connection; host candidates on loopback only (with the setting
-// SIPSORCERY_STANDIN_HOST_ADDRESSES=1 also on the machine's own IPv4 addresses); the offer/answer is a short plain
-// text (ICE user fragment, password, candidates). The offerer checks the remote candidates in priority order with a
-// request the answerer proves with its password (HMAC) and takes the first pair that answers; then one ordered,
-// reliable data channel runs over that pair. No STUN, TURN or DTLS.
+// in DraraRia.Link.Direct. One UDP socket per connection; host candidates on loopback and the machine's own IPv4
+// addresses (with the setting SIPSORCERY_STANDIN_LOOPBACK_ONLY=1 on loopback only, as the tests use it); the
+// offer/answer is a short plain text (ICE user fragment, password, candidates). The offerer checks the remote
+// candidates in priority order with a request the answerer proves with its password (HMAC) and takes the first pair
+// that answers; then one ordered, reliable data channel runs over that pair. No STUN, TURN or DTLS.
 using System.Net;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
@@ -35,7 +35,7 @@ public sealed class RTCPeerConnection : RTPSession
         bool videoAsSingleStream = false)
     {
         _socket.ReceiveBufferSize = 4 << 20;
-        var hostAddresses = Environment.GetEnvironmentVariable("SIPSORCERY_STANDIN_HOST_ADDRESSES") == "1";
+        var hostAddresses = Environment.GetEnvironmentVariable("SIPSORCERY_STANDIN_LOOPBACK_ONLY") != "1";
         _socket.Bind(new IPEndPoint(hostAddresses ? IPAddress.Any : IPAddress.Loopback, bindPort));
         var port = ((IPEndPoint)_socket.LocalEndPoint!).Port;
         var addresses = NetworkInterface.GetAllNetworkInterfaces()

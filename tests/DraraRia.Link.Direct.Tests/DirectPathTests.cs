@@ -10,6 +10,9 @@ namespace DraraRia.Link.Direct.Tests;
 /// server's relay; the connectors signal through the session and move it to a direct ICE channel.</summary>
 public class DirectPathTests
 {
+    // The stand-in gathers loopback candidates only, so every check stays on 127.0.0.1.
+    static DirectPathTests() => Environment.SetEnvironmentVariable("SIPSORCERY_STANDIN_LOOPBACK_ONLY", "1");
+
     [Fact]
     public async Task SessionMovesToTheDirectPathWithFramesAndChatInOrder()
     {
