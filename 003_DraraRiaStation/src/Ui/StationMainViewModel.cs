@@ -522,8 +522,6 @@ internal sealed class StationMainViewModel : ObservableObject
                 }
                 return;
             }
-            // Quick help may have switched the directory in this process; the service reads the machine-wide one.
-            StationConfig.Directory = StationConfig.ChooseDirectory();
             (bool ok, string result) = await Task.Run(() => Installer.InstallAsync(code, false, Write));
             Write(result);
             Message(result, !ok);
@@ -598,12 +596,6 @@ internal sealed class StationMainViewModel : ObservableObject
                 return;
             }
             DeleteQuick();
-        }
-        else
-        {
-            // A permanent install in this process goes where the service looks, even after an earlier
-            // quick help switched the directory to the quick one.
-            StationConfig.Directory = StationConfig.ChooseDirectory();
         }
         await StartPairingAsync(server, permanent);
     }
