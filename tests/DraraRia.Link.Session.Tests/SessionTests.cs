@@ -39,10 +39,18 @@ public class SessionTests
         var atHost = new TaskCompletionSource<StationChatMessage>();
         var atViewer = new TaskCompletionSource<StationChatMessage>();
         var clipboard = new TaskCompletionSource<string>();
+        var framed = new TaskCompletionSource();
         loop.Host.ChatReceived += m => atHost.TrySetResult(m);
         loop.Viewer.ChatReceived += m => atViewer.TrySetResult(m);
         loop.Viewer.ClipboardReceived += t => clipboard.TrySetResult(t);
+        loop.Viewer.FrameReceived += _ => framed.TrySetResult();
         await loop.OpenAsync();
+
+        // The host's first clipboard poll, before its first frame, reads an empty clipboard and sends nothing;
+        // the first text copied after it goes to the viewer.
+        await framed.Task.WaitAsync(Wait);
+        loop.Input.Clipboard = "from station";
+        Assert.Equal("from station", await clipboard.Task.WaitAsync(Wait));
 
         await loop.Viewer.SendChatAsync(new StationChatMessage { Text = "hello station" });
         loop.Host.SendChat(new StationChatMessage { Text = "hello viewer", From = "user" });
@@ -58,10 +66,6 @@ public class SessionTests
         string[] expected = ["text typed", "mouse 1 0 319,50 1 0", "key 65 True", "clipboard from viewer"];
         await Eventually(() => loop.Input.Events.Count >= expected.Length);
         Assert.Equal(expected, loop.Input.Events);
-
-        // The host polls its clipboard; a change after the first reading goes to the viewer.
-        loop.Input.Clipboard = "from station";
-        Assert.Equal("from station", await clipboard.Task.WaitAsync(Wait));
     }
 
     [Fact]

@@ -396,14 +396,14 @@ public sealed class StationHostSession : IAsyncDisposable
                     // текст до преобразования в UTF-8.
                     nextClipboard = tick + ClipboardPollMs;
                     var current = _clipboard.GetText();
-                    if (current is not null && current.Length is > 0 and <= MaxClipboardChars
+                    // The clipboard already present when the session starts (empty included) is
+                    // recorded but not sent; only later changes are.
+                    if (_lastClipboard is null) _lastClipboard = current ?? "";
+                    else if (current is not null && current.Length is > 0 and <= MaxClipboardChars
                         && current != _lastClipboard)
                     {
-                        // The clipboard already present when the session starts is recorded but
-                        // not sent; only later changes are.
-                        bool firstReading = _lastClipboard is null;
                         _lastClipboard = current;
-                        if (!firstReading) Post(StationMessageType.Clipboard, Encoding.UTF8.GetBytes(current));
+                        Post(StationMessageType.Clipboard, Encoding.UTF8.GetBytes(current));
                     }
                 }
                 // Switching desktops forces a keyframe and tells the technician the new desktop
