@@ -330,9 +330,10 @@ public sealed class StationDirectConnector : IStationDirectConnector, IAsyncDisp
     {
         lock (_sync)
         {
-            // A failure from a stale attempt, or one arriving after open, is ignored. This covers
-            // both the timer and ICE failure firing for the same attempt.
-            if (attempt != _attempt || _opened) return;
+            // A failure from a stale attempt, one arriving after open, or one for an attempt whose
+            // peer is already closed, is ignored. This covers both the timer and ICE failure
+            // firing for the same attempt.
+            if (attempt != _attempt || _opened || _pc is null) return;
             ClosePeer();
         }
 
