@@ -454,9 +454,18 @@ internal sealed class DxgiDuplicator : IDisposable
                         Vortice.Direct3D11.DeviceCreationFlags.BgraSupport | Vortice.Direct3D11.DeviceCreationFlags.VideoSupport,
                         null, out var device).Failure) Vortice.Direct3D11.D3D11.D3D11CreateDevice(adapter,
                         Vortice.Direct3D.DriverType.Unknown, Vortice.Direct3D11.DeviceCreationFlags.BgraSupport, null, out device).CheckError();
-                    MediaFoundationRuntime.Protect(device);
-                    using var output1 = output.QueryInterface<Vortice.DXGI.IDXGIOutput1>();
-                    var duplication = output1.DuplicateOutput(device);
+                    Vortice.DXGI.IDXGIOutputDuplication duplication;
+                    try
+                    {
+                        MediaFoundationRuntime.Protect(device);
+                        using var output1 = output.QueryInterface<Vortice.DXGI.IDXGIOutput1>();
+                        duplication = output1.DuplicateOutput(device);
+                    }
+                    catch
+                    {
+                        device.Dispose();
+                        throw;
+                    }
                     // The size comes from the output's desktop rectangle, not from the monitor
                     // list.
                     return new DxgiDuplicator(device, duplication, desktop.Right - desktop.Left, desktop.Bottom - desktop.Top);
