@@ -28,8 +28,8 @@ public static class StationPolicy
             // Brak klucza to normalny stan domyślny. Inny wyjątek rejestru nie powoduje zwolnienia twardej blokady logowania.
             catch (Exception ex) when (ex is UnauthorizedAccessException or System.Security.SecurityException or IOException)
             {
-                // Access or IO errors read as no forced consent; other exceptions propagate.
-                return false;
+                // Access or IO errors read as forced consent; other exceptions propagate.
+                return true;
             }
         }
     }
