@@ -208,14 +208,14 @@ public static class Nv12Converter
 
     /// <summary>
     /// BGRA → NV12. <paramref name="nv12"/> ma co najmniej
-    /// <c>paddedWidth*paddedHeight*3/2</c> bajtów, <paramref name="stride"/> to krok wiersza BGRA.
+    /// <c>paddedWidth*(paddedHeight+(paddedHeight+1)/2)</c> bajtów, <paramref name="stride"/> to krok wiersza BGRA.
     /// Wiersze i kolumny poza obrazem, aż do <paramref name="paddedWidth"/> i <paramref name="paddedHeight"/>,
     /// są wypełniane czernią.
     /// </summary>
     public static unsafe void BgraToNv12(
         ReadOnlySpan<byte> bgra, int stride, int width, int height, Span<byte> nv12, int paddedWidth, int paddedHeight)
     {
-        if (nv12.Length < paddedWidth * paddedHeight * 3 / 2)
+        if (nv12.Length < (long)paddedWidth * (paddedHeight + (paddedHeight + 1) / 2))
         {
             throw new ArgumentException("NV12", nameof(nv12));
         }

@@ -70,5 +70,9 @@ public class Nv12ConverterTests
             Near(g, back[at + 1], 4);
             Near(r, back[at + 2], 4);
         }
+
+        // An odd padded height has one more chroma row than half of it, so 3/2 of the luma plane is too short.
+        Assert.Throws<ArgumentException>(() => Nv12Converter.BgraToNv12(bgra, stride, width, height,
+            new byte[paddedWidth * height * 3 / 2], paddedWidth, height));
     }
 }
