@@ -425,7 +425,7 @@ public static class IkeProbe
             else
             {
                 var accepted = await ProbeV1Async(server, 500, options.Aggressive, Groups, 6, options, identity, report, true, budget.Token);
-                report.Accepted.AddRange(accepted);
+                report.Accepted.AddRange(accepted.Except(report.Accepted).ToList());
                 // The other mode is tried only when the first one got no answer and no
                 // port-unreachable, using four groups and two rounds each to keep the budget
                 // small.
@@ -497,6 +497,7 @@ public static class IkeProbe
                 if (parsed.Chosen is { } chosen)
                 {
                     if (!accepted.Contains(chosen.Name)) accepted.Add(chosen.Name);
+                    if (record && !report.Accepted.Contains(chosen.Name)) report.Accepted.Add(chosen.Name);
                     // The gateway picks one proposal per reply; removing every remaining offer
                     // with the chosen cipher and hash lets the next round ask which other
                     // combination is still acceptable. If nothing was removed, the reply names an

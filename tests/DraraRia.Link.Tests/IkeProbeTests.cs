@@ -73,6 +73,21 @@ public class IkeProbeTests
     }
 
     [Fact]
+    public async Task Ikev1_probe_cut_short_by_its_budget_keeps_what_was_accepted()
+    {
+        var report = await ProbeAgainst(new IkeProbeOptions { Wait = TimeSpan.FromMilliseconds(200), Budget = TimeSpan.FromSeconds(1) }, request =>
+        {
+            var cookie = request[..8];
+            var offer = IkeProbe.ParseV1(request, cookie)!.Chosen!;
+            return offer.Name == "aes256-sha256-modp2048" ? IkeProbe.BuildV1(cookie, false, [offer], IkeProbe.AuthXauthPsk) : null;
+        });
+
+        Assert.True(report.Truncated);
+        Assert.Equal(["aes256-sha256-modp2048"], report.Accepted);
+        Assert.Equal("aes256-sha256-modp2048", report.Suggested);
+    }
+
+    [Fact]
     public async Task Ikev2_probe_reads_chosen_proposal_preferred_group_and_nat_detection()
     {
         var report = await ProbeAgainst(new IkeProbeOptions { Version = 2, Wait = Quick.Wait }, request =>
