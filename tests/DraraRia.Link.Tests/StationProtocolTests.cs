@@ -261,6 +261,42 @@ public class StationProtocolTests
         Assert.False(StationTls.Accept(null, SslPolicyErrors.RemoteCertificateNotAvailable, pin));
     }
 
+    sealed class Wire(string kind) : IStationTransport
+    {
+        public event Action<byte[]>? Received;
+        public event Action<string?>? Closed { add { } remove { } }
+        public void Bring(byte[] message) => Received?.Invoke(message);
+        public Task SendAsync(byte[] message) => Task.CompletedTask;
+        public void Post(byte[] message) { }
+        public int Pending => 0;
+        public long BytesSent => 0;
+        public long BytesReceived => 0;
+        public bool IsOpen => true;
+        public string Kind => kind;
+        public double RttMs => 1;
+        public long IdleMs => 0;
+        public ValueTask DisposeAsync() => ValueTask.CompletedTask;
+    }
+
+    [Fact]
+    public async Task Link_reading_a_direct_channel_returns_to_the_relay_when_a_new_channel_replaces_it()
+    {
+        using var pair = new Pair();
+        Wire relay = new(IStationTransport.KindRelay), first = new(IStationTransport.KindDirectHost), second = new(IStationTransport.KindDirectHost);
+        await using var link = new StationLink(relay) { Cipher = pair.ViewerCipher };
+        var got = new List<byte[]>();
+        link.Received += got.Add;
+
+        link.AttachDirect(first);
+        relay.Bring(pair.StationCipher.Seal(StationMessageType.PathSwitch, []));
+        var onFirst = pair.StationCipher.Seal(StationMessageType.Chat, "a"u8);
+        first.Bring(onFirst);
+        link.AttachDirect(second);
+        var onRelay = pair.StationCipher.Seal(StationMessageType.Chat, "b"u8);
+        relay.Bring(onRelay);
+        Assert.Equal([onFirst, onRelay], got);
+    }
+
     [Fact]
     public void Payloads_and_headers_round_trip_and_short_ones_are_refused()
     {

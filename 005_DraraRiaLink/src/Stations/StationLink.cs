@@ -258,6 +258,7 @@ public sealed class StationLink : IAsyncDisposable
             _direct = direct;
             _latestDirect = direct;
             _buffers[direct] = (new Queue<byte[]>(), 0);
+            if (old is not null && ReferenceEquals(_receivePath, old)) SetReceivePath(_relay);
         }
         if (old is not null) Retire(old);
         direct.Received += message => OnReceived(direct, message);
