@@ -4,6 +4,7 @@ using System.Net.Sockets;
 using System.Security.Authentication;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
+using System.Text;
 using DraraRia.Link.Stations;
 
 namespace DraraRia.Link.Tests;
@@ -158,6 +159,13 @@ public class StationProtocolTests
     [InlineData("e30.AA")]
     public void Malformed_tickets_are_refused(string ticket)
         => Assert.Null(StationTicket.Verify(ticket, [], DateTimeOffset.UtcNow));
+
+    [Theory]
+    [InlineData("{\"r\":\"s\",\"sid\":null}")]
+    [InlineData("{\"r\":\"s\",\"sid\":\"0123456789abcdef\",\"st\":null}")]
+    [InlineData("{\"r\":\"s\",\"sid\":\"0123456789abcdef\",\"st\":\"a\",\"n\":null}")]
+    public void Tickets_with_null_ids_are_refused(string payload)
+        => Assert.Null(StationTicket.Verify(StationRules.B64Url(Encoding.UTF8.GetBytes(payload)) + ".AA", [], DateTimeOffset.UtcNow));
 
     [Fact]
     public void Install_codes_round_trip_and_broken_ones_are_refused()

@@ -148,8 +148,9 @@ public static class StationTicket
             // A role the verifier does not know is a ticket minted by something else: refuse it rather than
             // treat it as whichever side it happens not to be.
             || payload.Role is not (StationTicketPayload.RoleStation or StationTicketPayload.RoleTechnician)
-            || payload.SessionId.Length < 16 || payload.SessionId.Length > 64
-            || payload.StationId.Length is 0 or > 64 || payload.Nonce.Length < 16) return null;
+            || payload.SessionId is null || payload.SessionId.Length < 16 || payload.SessionId.Length > 64
+            || payload.StationId is null || payload.StationId.Length is 0 or > 64
+            || payload.Nonce is null || payload.Nonce.Length < 16) return null;
         // Refuse one whose lifetime is too long as well as one that has expired.
         if (payload.Expires < now.ToUnixTimeSeconds()
             || payload.Expires > now.ToUnixTimeSeconds() + (long)(maxLifetime ?? TimeSpan.FromMinutes(2)).TotalSeconds) return null;
