@@ -265,6 +265,8 @@ public class StationProtocolTests
         Assert.True(await ConnectsWithPin(certificate, pin));
         Assert.False(await ConnectsWithPin(certificate, StationTls.Pin(other)));
         Assert.False(await ConnectsWithPin(certificate, null));
+        // A chain that validates does not pass a stored pin of another key.
+        Assert.False(StationTls.Accept(certificate, SslPolicyErrors.None, StationTls.Pin(other)));
         Assert.True(StationTls.Accept(null, SslPolicyErrors.None, null));
         Assert.False(StationTls.Accept(null, SslPolicyErrors.RemoteCertificateNotAvailable, pin));
     }

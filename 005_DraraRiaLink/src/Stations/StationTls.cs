@@ -21,9 +21,9 @@ public static class StationTls
     /// </summary>
     public static bool Accept(X509Certificate? certificate, SslPolicyErrors errors, string? pin)
     {
-        // A certificate that already passes chain and name validation is accepted whatever the pin
-        // is.
-        if (errors == SslPolicyErrors.None) return true;
+        // A certificate that already passes chain and name validation is accepted when no pin is
+        // stored, as is the case where TLS never ran and no certificate exists.
+        if (errors == SslPolicyErrors.None && (string.IsNullOrEmpty(pin) || certificate is null)) return true;
         // With errors and no stored pin there is nothing else to trust, so the connection is
         // refused.
         if (string.IsNullOrEmpty(pin)) return false;
