@@ -135,9 +135,20 @@ public static partial class VpnConfigGuard
         List<string> kept = [];
         string dataBlock = null;
         bool keepData = false;
+        string nestedBlock = null;
         foreach (string line in text.Replace("\r", "").Split('\n'))
         {
             string trimmed = line.Trim();
+
+            if (nestedBlock is not null)
+            {
+                if (trimmed.Equals($"</{nestedBlock}>", StringComparison.OrdinalIgnoreCase))
+                {
+                    nestedBlock = null;
+                }
+
+                continue;
+            }
 
             // Inline data blocks (certificate material) and <connection> blocks are kept; any other block is dropped
             // and reported as removed.
@@ -168,11 +179,12 @@ public static partial class VpnConfigGuard
                 if (start is { Success: true })
                 {
                     string name = start.Groups[1].Value;
-                    // A block nested in <connection> is dropped whole, though its lines are then
-                    // still checked as directives.
+                    // A block nested in <connection> is dropped whole, up to and including its
+                    // closing tag.
                     if (dataBlock is not null)
                     {
                         removed.Add($"<{name}>");
+                        nestedBlock = name;
                         continue;
                     }
 

@@ -85,6 +85,11 @@ public class GatewayTests
             "<ca>", "script-security 3", "</ca>",
             "<connection>", "remote vpn 1194", "</connection>", "remote vpn2"), safe);
 
+        // A block nested in <connection> goes whole, its closing tag with it.
+        Assert.Equal("<connection>\nremote vpn 1194\n</connection>", VpnConfigGuard.OpenVpn(
+            "<connection>\nremote vpn 1194\n<http-proxy-user-pass>\nuser\npass\n</http-proxy-user-pass>\n</connection>", out removed));
+        Assert.Equal(["<http-proxy-user-pass>"], removed);
+
         var ex = Assert.Throws<InvalidOperationException>(() => VpnConfigGuard.OpenVpn("client\ncert /etc/ssl/client.crt", out _));
         Assert.NotEmpty(ex.Message);
     }
