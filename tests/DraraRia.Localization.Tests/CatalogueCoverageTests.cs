@@ -36,7 +36,7 @@ public partial class CatalogueCoverageTests
     private static partial Regex Placeholder();
 
     private static IEnumerable<string> SourceFiles(string root, string pattern) =>
-        Directory.GetDirectories(root, "00?_*")
+        Directory.GetDirectories(root, "DraraRia.*")
             .SelectMany(d => Directory.EnumerateFiles(d, pattern, SearchOption.AllDirectories))
             .Where(f => !f.Contains($"{Path.DirectorySeparatorChar}obj{Path.DirectorySeparatorChar}")
                         && !f.Contains($"{Path.DirectorySeparatorChar}bin{Path.DirectorySeparatorChar}"));
