@@ -52,8 +52,8 @@ internal class Program
                 if (Has(args, "--gui")) return Installer.UninstallGui();
                 {
                     StationLanguage.AttachConsole();
-                    var (uninstalled, _message) = Installer.Uninstall(Console.WriteLine);
-                    (uninstalled ? Console.Out : Console.Error).WriteLine(_message);
+                    var (uninstalled, message) = Installer.Uninstall(Console.WriteLine);
+                    (uninstalled ? Console.Out : Console.Error).WriteLine(message);
                     return uninstalled ? 0 : 1;
                 }
 

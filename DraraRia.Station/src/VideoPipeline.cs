@@ -126,7 +126,7 @@ public sealed class VideoPipeline : IDisposable
         nint deviceKey = device?.NativePointer ?? 0;
         // The bitrate falls back to 4000 when the request gives none or a non-positive value, and
         // never goes below 150; for example, 0 becomes 4000 and 100 becomes 150.
-        int bitsPerSecond = Math.Max(150, request.BitrateKbps is > 0 ? request.BitrateKbps : 4000);
+        int bitrateKbps = Math.Max(150, request.BitrateKbps is > 0 ? request.BitrateKbps : 4000);
 
         // The running encoder is reused only for the same size and the same capture device; a
         // software encoder, which has no device, also serves a device request once hardware has
@@ -139,11 +139,11 @@ public sealed class VideoPipeline : IDisposable
             _encoder.SetFps(request.Fps);
 
             int previousKbps = _encoder.BitrateKbps;
-            _encoder.SetBitrate(bitsPerSecond);
+            _encoder.SetBitrate(bitrateKbps);
 
             // Der laufende Kodierer bleibt, wenn er die Bitrate uebernommen hat, die Aenderung gering ist
             // oder der letzte Neuaufbau kurz zurueckliegt; sonst wird er neu aufgebaut.
-            double ratio = (double)bitsPerSecond / Math.Max(1, previousKbps);
+            double ratio = (double)bitrateKbps / Math.Max(1, previousKbps);
             if (_encoder.BitrateApplied ||
                 (ratio > 0.67 && ratio < 1.5 ||
                  request.CapturedMs - _lastRebuildMs < 3000))
@@ -159,7 +159,7 @@ public sealed class VideoPipeline : IDisposable
 
         // The frame rate is at least 1, so a zero or negative request never reaches the encoder
         // settings.
-        var settings = new H264EncoderSettings(width, height, Math.Max(1, request.Fps), bitsPerSecond);
+        var settings = new H264EncoderSettings(width, height, Math.Max(1, request.Fps), bitrateKbps);
 
         if (device is not null && !_hardwareFailed)
         {
