@@ -95,7 +95,7 @@ public sealed partial class ScreenCapture : IStationDesktop, IDisposable
     }
 
     public RemoteFrame? Capture(int monitor, bool key, int quality, uint number, long capturedMs)
-        => Capture(new StationCaptureRequest(monitor, key, quality, (byte)RemoteTile.Jpeg, 0, 15, number, capturedMs, false));
+        => Capture(new StationCaptureRequest(monitor, key, quality, RemoteTile.Jpeg, 0, 15, number, capturedMs, false));
 
     public RemoteFrame? Capture(StationCaptureRequest request)
     {
@@ -145,7 +145,7 @@ public sealed partial class ScreenCapture : IStationDesktop, IDisposable
             key = true;
         }
         var m = monitors[monitor];
-        if (request.Codec == (byte)RemoteTile.H264 && _video.Available)
+        if (request.Codec == RemoteTile.H264 && _video.Available)
         {
             var h264 = CaptureH264(m, monitor, request with { Key = key }, out var unavailable);
             // When H.264 cannot serve this request, the same call falls through to JPEG tiles. The
@@ -170,8 +170,8 @@ public sealed partial class ScreenCapture : IStationDesktop, IDisposable
         if (dirty.Count == 0) return null;
         var tiles = new List<RemoteTile>(dirty.Count);
         foreach (var rect in dirty)
-            tiles.Add(new RemoteTile(rect.X, rect.Y, rect.Width, rect.Height, (byte)RemoteTile.Jpeg, EncodeJpeg(_buffer, stride, rect, quality)));
-        return new RemoteFrame((byte)monitor, number, capturedMs, m.Width, m.Height, key, (byte)RemoteTile.Jpeg, tiles);
+            tiles.Add(new RemoteTile(rect.X, rect.Y, rect.Width, rect.Height, RemoteTile.Jpeg, EncodeJpeg(_buffer, stride, rect, quality)));
+        return new RemoteFrame((byte)monitor, number, capturedMs, m.Width, m.Height, key, RemoteTile.Jpeg, tiles);
     }
 
     private RemoteFrame? CaptureH264(StationMonitor m, int index, StationCaptureRequest request, out bool useTiles)
@@ -258,7 +258,7 @@ public sealed partial class ScreenCapture : IStationDesktop, IDisposable
             _awakeAt = now;
             Native.SetThreadExecutionState(Native.ES_CONTINUOUS | Native.ES_DISPLAY_REQUIRED | Native.ES_SYSTEM_REQUIRED);
         }
-        if (_dxgiFailures >= 5 && now - _dxgiFailedAt > 30_000)
+        if (_dxgiFailures >= 5 && now - _dxgiFailedAt > DxgiRetryMs)
             _dxgiFailures = 0; // retry the efficient path eventually; cheap (≤1 attempt / 30 s)
         // Without a duplicator, the image always counts as stale.
         var imageStale = _dxgi is null || now - _imageAt > StaleImageMs;

@@ -176,8 +176,7 @@ internal static partial class VirtualDisplay
     {
         get
         {
-            string? value = Environment.GetEnvironmentVariable("RCM_STATION_NO_VDD");
-            return value is "1" or "true" or "yes";
+            return Environment.GetEnvironmentVariable("RCM_STATION_NO_VDD") is "1" or "true" or "yes";
         }
     }
 
@@ -195,10 +194,9 @@ internal static partial class VirtualDisplay
         get
         {
             using RegistryKey? key = Registry.LocalMachine.OpenSubKey(StationKey);
-            object? value = key?.GetValue(OwnedValue);
             // Owned also needs the device to exist; Find(present: false) includes devices that are
             // not currently present.
-            return value is int owned && owned == 1 && Find(present: false) is not null;
+            return key?.GetValue(OwnedValue) is int owned && owned == 1 && Find(present: false) is not null;
         }
     }
 
@@ -226,8 +224,7 @@ internal static partial class VirtualDisplay
         get
         {
             using RegistryKey? key = Registry.LocalMachine.OpenSubKey(StationKey);
-            object? value = key?.GetValue(OwnedValue);
-            return value is int owned && owned == 1;
+            return key?.GetValue(OwnedValue) is int owned && owned == 1;
         }
     }
 

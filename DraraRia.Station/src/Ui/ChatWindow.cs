@@ -103,8 +103,8 @@ internal partial class ChatWindow : Window
         var text = Input.Text.Trim();
         if (text.Length == 0) return;
         // Long text is cut to its first 8000 characters rather than rejected.
-        if (text.Length > 8000)
-            text = text[..8000];
+        if (text.Length > StationRules.MaxChatText)
+            text = text[..StationRules.MaxChatText];
         _send(new StationChatMessage { Text = text, From = Environment.UserName });
         Add(L.T("stations.ui.me"), text, null, mine: true);
         Input.Clear();
@@ -113,7 +113,7 @@ internal partial class ChatWindow : Window
     private void SendImage(byte[]? data)
     {
         // A null or larger than 2 MiB encoding is dropped without any message to the user.
-        if (data is null || data.Length > 2 * 1024 * 1024) return;
+        if (data is null || data.Length > StationRules.MaxChatImage) return;
         _send(new StationChatMessage { Image = data, From = Environment.UserName });
         Add(L.T("stations.ui.me"), null, data, mine: true);
     }

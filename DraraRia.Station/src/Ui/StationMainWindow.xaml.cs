@@ -79,7 +79,7 @@ internal partial class StationMainWindow : Window, IStationWindow
             Company = variant ? null : "Example Support",
             Permissions = variant ? StationPermissions.View : StationPermissions.All,
         };
-        files.Add(StationSnapshots.Save(new StationConsentWindow(ticket, 45, _ => { }),
+        files.Add(StationSnapshots.Save(new StationConsentWindow(ticket, StationRules.ConsentSeconds, _ => { }),
             Path.Combine(directory, "consent" + suffix)));
         return files;
     }
