@@ -32,7 +32,7 @@ public sealed partial class StationConfig
 
     public string ServerKey { get; set; } = "";
     public string Mode { get; set; } = "Consent";
-    public int ConsentSeconds { get; set; } = 45;
+    public int ConsentSeconds { get; set; } = StationRules.ConsentSeconds;
     public bool Adhoc { get; set; }
 
     /// Where this station's config lives. The service runs as SYSTEM, but the tray is
@@ -58,7 +58,7 @@ public sealed partial class StationConfig
     /// where an administrator enforced it by policy (an MDM file): the per-machine file
     /// and the command line are forgeable, so on their own they leave the prompt on —
     /// otherwise any local process could switch off the consent the whole station mode
-    /// exists for (#150).
+    /// exists for.
     public bool ConsentRequired => StationPolicy.ConsentLocked || !Mode.Equals("Unattended", StringComparison.OrdinalIgnoreCase);
 
     /// <summary>
@@ -204,7 +204,7 @@ public sealed partial class StationConfig
         try
         {
             var body = await response.Content.ReadFromJsonAsync<JsonElement>(cancel);
-            // Prose beats a code (#153): an older server still says it in English.
+            // Prose beats a code: an older server still says it in English.
             if (body.TryGetProperty("error", out var prose) && prose.GetString() is { Length: > 0 })
                 error = prose.GetString();
             else if (body.TryGetProperty("code", out var code) && code.GetString() is { } key && L.Has(key))
@@ -243,7 +243,7 @@ public sealed partial class StationConfig
 
     /// Where the console prompt should start: the server the file name carries; failing
     /// that, the last successful redemption; failing that, the install folder's own
-    /// station.json — the address a re-registration "for the same server" (#110) means;
+    /// station.json — the address a re-registration "for the same server" means;
     /// the hosted default.
     public static string SuggestServer()
     {
