@@ -73,7 +73,7 @@ public static class GatewaySupport
     public static GatewayPlan Plan(IReadOnlyList<GatewayCandidate> candidates, string? requiredEgress)
     {
         var notes = new List<string>();
-        var askSkipped = new List<string>();
+        var skipped = new List<string>();
         var required = EgressAddress.Parse(requiredEgress);
         // When every candidate is unsupported, all of them stay eligible so the plan is never
         // empty just because of capability gating.
@@ -87,7 +87,7 @@ public static class GatewaySupport
                 // An unsupported gateway decides nothing when a supported one already stands.
                 var line = L.F("gateway.plan.skipped", ("gateway", c.Name), ("reason", c.Unsupported!));
                 notes.Add(line);
-                askSkipped.Add(line);
+                skipped.Add(line);
             }
             else
             {
@@ -118,7 +118,7 @@ public static class GatewaySupport
         if (matching.Count > 0 && mismatched.Count > 0) notes.Add(L.T("gateway.plan.requiredEgressFirst"));
         // Mismatched gateways are demoted, not dropped, so the order keeps every eligible id with
         // matching ones first in their original order.
-        return new GatewayPlan([.. matching.Concat(mismatched).Select(c => c.Id)], notes, askSkipped);
+        return new GatewayPlan([.. matching.Concat(mismatched).Select(c => c.Id)], notes, skipped);
     }
 }
 

@@ -74,7 +74,7 @@ public static class SmsModemParser
         // Any unlock requirement except "sim-pin2" counts as locked, as does the "locked" state.
         bool locked = state == "locked" || (unlock is not null && unlock != "sim-pin2");
         // Id: equipment identifier, then the 3GPP IMEI, then the modem path.
-        string imei = Str(root, "modem.generic.equipment-identifier")
+        string modemId = Str(root, "modem.generic.equipment-identifier")
             ?? Str(root, "modem.3gpp.imei")
             ?? modemPath;
 
@@ -87,7 +87,7 @@ public static class SmsModemParser
             FailedReason = Str(root, "modem.generic.state-failed-reason"),
             Modem = new GatewayModem
             {
-                Id = imei,
+                Id = modemId,
                 Manufacturer = Str(root, "modem.generic.manufacturer"),
                 Model = Str(root, "modem.generic.model"),
                 PhoneNumber = Strs(root, "modem.generic.own-numbers").FirstOrDefault(),

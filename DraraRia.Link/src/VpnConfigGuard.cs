@@ -109,9 +109,9 @@ public static partial class VpnConfigGuard
             string name = parts[0].TrimStart('-');
 
             // `dev-node` with anything but a POSIX path (e.g. a Windows adapter name) is Windows-only.
-            bool driveHandle = name.Equals("dev-node", StringComparison.OrdinalIgnoreCase)
+            bool windowsDevNode = name.Equals("dev-node", StringComparison.OrdinalIgnoreCase)
                 && (parts.Length <= 1 || !parts[1].Trim().Trim('"').StartsWith('/'));
-            if (OpenVpnWindowsOnly.Contains(name) || driveHandle)
+            if (OpenVpnWindowsOnly.Contains(name) || windowsDevNode)
             {
                 removed.Add(name);
             }

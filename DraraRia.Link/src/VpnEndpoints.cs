@@ -72,11 +72,11 @@ public static class VpnEndpoints
 
         // A port or proto on the remote line wins over the port/proto directives, wherever those
         // appear in the file.
-        var p2 = remotePort is not null && int.TryParse(remotePort, out var rp) ? rp : port;
-        var pr = remoteProto ?? proto;
+        var effectivePort = remotePort is not null && int.TryParse(remotePort, out var rp) ? rp : port;
+        var effectiveProto = remoteProto ?? proto;
         // Any proto starting with "tcp" (tcp-client, tcp4) becomes "tcp" and everything else
         // "udp"; the port is clamped, so 0 gives 1 and 70000 gives 65535.
-        return (host, Math.Clamp(p2, 1, 65535), pr.ToLowerInvariant().StartsWith("tcp", StringComparison.Ordinal) ? "tcp" : "udp", tlsCrypt);
+        return (host, Math.Clamp(effectivePort, 1, 65535), effectiveProto.ToLowerInvariant().StartsWith("tcp", StringComparison.Ordinal) ? "tcp" : "udp", tlsCrypt);
     }
 
     /// <summary>

@@ -283,7 +283,7 @@ public sealed class StationHostSession : IAsyncDisposable
                 _frameSignal.Release();
                 break;
             case StationMessageType.Mouse when InputAllowed && _input is not null:
-                var (flags, monitorIndex, mx, my, wheel, wheelV) = StationPayload.ReadMouse(plain);
+                var (kind, monitorIndex, mx, my, button, delta) = StationPayload.ReadMouse(plain);
                 var monitors = _desktop.Monitors;
                 // An unknown monitor index drops the event instead of throwing.
                 if (monitorIndex >= monitors.Count) return;
@@ -291,9 +291,9 @@ public sealed class StationHostSession : IAsyncDisposable
                 MarkControl();
                 // Coordinates are clamped inside the chosen monitor, so the last valid pixel is
                 // Width - 1.
-                _input.Mouse(flags, monitor,
+                _input.Mouse(kind, monitor,
                     Math.Clamp(mx, 0, monitor.Width - 1),
-                    Math.Clamp(my, 0, monitor.Height - 1), wheel, wheelV);
+                    Math.Clamp(my, 0, monitor.Height - 1), button, delta);
                 break;
             case StationMessageType.Key when InputAllowed && _input is not null:
                 var (vk, scan, extended, up) = StationPayload.ReadKey(plain);

@@ -165,9 +165,9 @@ public static class StationTicket
             if (StationRules.KeyId(raw) != payload.KeyId) continue; // only try the key it names
             try
             {
-                using var ok = ECDsa.Create();
-                ok.ImportSubjectPublicKeyInfo(raw, out _);
-                if (ok.VerifyData(unsigned, sig, HashAlgorithmName.SHA256, DSASignatureFormat.IeeeP1363FixedFieldConcatenation))
+                using var verifier = ECDsa.Create();
+                verifier.ImportSubjectPublicKeyInfo(raw, out _);
+                if (verifier.VerifyData(unsigned, sig, HashAlgorithmName.SHA256, DSASignatureFormat.IeeeP1363FixedFieldConcatenation))
                     return payload;
             }
             catch (CryptographicException) { }

@@ -120,10 +120,10 @@ public sealed class StationViewerSession : IAsyncDisposable
                 {
                     // Skips the first 10 bytes, the header read above, so only the hello body is
                     // verified against the station key.
-                    var salt = _handshake.VerifyStationHello(message.AsSpan(10), _stationKey);
+                    var stationEphemeralKey = _handshake.VerifyStationHello(message.AsSpan(10), _stationKey);
                     // The cipher exists only once the hello has been verified. Until then Post and
                     // SendAsync drop everything and encrypted messages are ignored.
-                    _cipher = _handshake.CreateCipher(salt, false);
+                    _cipher = _handshake.CreateCipher(stationEphemeralKey, false);
                     _channel.Cipher = _cipher;
                     var settings = _settings.Normalized();
                     // The Ready settings are a normalized copy with the protocol version and
@@ -190,8 +190,8 @@ public sealed class StationViewerSession : IAsyncDisposable
                 else Acknowledge(frame);
                 break;
             case StationMessageType.Cursor:
-                var (shape, cursorX, cursorY, visible) = StationPayload.ReadCursor(plain);
-                CursorMoved?.Invoke(shape, cursorX, cursorY, visible);
+                var (cursorMonitor, cursorX, cursorY, visible) = StationPayload.ReadCursor(plain);
+                CursorMoved?.Invoke(cursorMonitor, cursorX, cursorY, visible);
                 break;
             case StationMessageType.Notice:
                 NoticeReceived?.Invoke(StationJson.Read<StationNotice>(plain));
@@ -279,7 +279,7 @@ public sealed class StationViewerSession : IAsyncDisposable
 
     public void SendMouse(byte kind, int x, int y, byte button = 0, int delta = 0)
     {
-        var relative = StationPayload.Mouse(kind, (byte)_settings.Monitor, x, y, button, delta);
+        var payload = StationPayload.Mouse(kind, (byte)_settings.Monitor, x, y, button, delta);
         // Moves (kind 0) are coalesced. One is sent immediately if 8 ms have passed and none is
         // queued. Otherwise only the latest position is kept for the background loop to send.
         if (kind == 0)
@@ -289,9 +289,9 @@ public sealed class StationViewerSession : IAsyncDisposable
                 if (Now - _lastMoveAt >= 8 && _pendingMove is null)
                 {
                     _lastMoveAt = Now;
-                    Post(StationMessageType.Mouse, relative);
+                    Post(StationMessageType.Mouse, payload);
                 }
-                else _pendingMove = relative;
+                else _pendingMove = payload;
             }
             return;
         }
@@ -304,7 +304,7 @@ public sealed class StationViewerSession : IAsyncDisposable
             _pendingMove = null;
         }
         if (detached != null) Post(StationMessageType.Mouse, detached);
-        Post(StationMessageType.Mouse, relative);
+        Post(StationMessageType.Mouse, payload);
     }
 
     public void SendKey(int virtualKey, int scanCode, bool extended, bool up)
