@@ -476,14 +476,13 @@ public static class IkeProbe
             {
                 var cookie = RandomNumberGenerator.GetBytes(8);
                 var (reply, refused) = await ExchangeAsync(server, port, BuildV1(cookie, aggressive, remaining, options.Auth, identity), cookie, options.Wait, cancel);
-                byte[]? data = reply;
                 if (refused)
                 {
                     report.Refused = true;
                     report.Notes.Add(L.F("gateway.ike.portClosed", ("port", port)));
                     return accepted;
                 }
-                var parsed = data == null ? null : ParseV1(data, cookie);
+                var parsed = reply == null ? null : ParseV1(reply, cookie);
                 // No parseable reply in the first round marks the group as silent; a silence after
                 // an accepted round only ends that group's narrowing.
                 if (parsed == null) { if (round == 0 && record) report.SilentGroups.Add(group.Name); break; }
@@ -527,14 +526,13 @@ public static class IkeProbe
             {
                 var spi = RandomNumberGenerator.GetBytes(8);
                 var (reply, refused) = await ExchangeAsync(server, port, BuildV2(spi, ciphers, Hashes, group), spi, options.Wait, cancel);
-                byte[]? data = reply;
                 if (refused)
                 {
                     report.Refused = true;
                     report.Notes.Add(L.F("gateway.ike.portClosed", ("port", port)));
                     return;
                 }
-                var parsed = data == null ? null : ParseV2(data, spi);
+                var parsed = reply == null ? null : ParseV2(reply, spi);
                 if (parsed == null) { if (round == 0) report.SilentGroups.Add(group.Name); break; }
                 report.Responded = true;
                 report.NatT |= parsed.NatT;

@@ -64,11 +64,10 @@ public sealed class StationFiles : IAsyncDisposable
     string raw = string.IsNullOrWhiteSpace(path) ? "desktop" : path.Trim();
     // Known-folder keys are checked before paths; anything else must be fully qualified, so
     // relative paths are refused.
-    string folder = KnownFolder(raw) ?? (
+    return KnownFolder(raw) ?? (
       Path.IsPathFullyQualified(raw)
         ? Path.GetFullPath(raw)
         : throw new StationFileException("stations.files.badPath", raw));
-    return folder;
   }
 
   public static string SafeName(string? name)

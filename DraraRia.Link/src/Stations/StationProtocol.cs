@@ -48,9 +48,8 @@ public static class StationPayload
     public static (byte Monitor, int X, int Y, bool Visible) ReadCursor(ReadOnlySpan<byte> data)
     {
         if (data.Length < 6) throw new InvalidDataException(L.T("stations.protocol.badPayload"));
-        var (monitor, x, y, visible) = (data[0], BinaryPrimitives.ReadInt16BigEndian(data[1..]),
+        return (data[0], BinaryPrimitives.ReadInt16BigEndian(data[1..]),
             BinaryPrimitives.ReadInt16BigEndian(data[3..]), data[5] == 1);
-        return (monitor, x, y, visible);
     }
 
     /// <summary>
@@ -74,11 +73,10 @@ public static class StationPayload
     public static (byte Kind, byte Monitor, int X, int Y, byte Button, int Delta) ReadMouse(ReadOnlySpan<byte> data)
     {
         if (data.Length < 9) throw new InvalidDataException(L.T("stations.protocol.badPayload"));
-        var (kind, monitor, x, y, button, delta) = (
+        return (
             data[0], data[1],
             BinaryPrimitives.ReadInt16BigEndian(data[2..]), BinaryPrimitives.ReadInt16BigEndian(data[4..]),
             data[6], BinaryPrimitives.ReadInt16BigEndian(data[7..]));
-        return (kind, monitor, x, y, button, delta);
     }
 
     /// <summary>
