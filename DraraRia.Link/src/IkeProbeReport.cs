@@ -34,7 +34,7 @@ public sealed class IkeProbeOptions
     // Initiator ID sent in aggressive mode.
     public string? Identity { get; set; }
     // IKEv1 authentication method to probe.
-    public int Auth { get; set; } = 65001;
+    public int Auth { get; set; } = IkeProbe.AuthXauthPsk;
     /// <summary>
     /// Overall time limit for the whole probe, including alternatives.
     /// </summary>

@@ -125,7 +125,7 @@ public sealed class GatewayInfo
 public sealed class GatewayDiagnosis
 {
     /// Destination tested; it is not necessarily the tunnel's server, because the
-    /// gateway has no knowledge of tunnel configurations (MVP).
+    /// gateway has no knowledge of tunnel configurations.
     public string? Address { get; set; }
     public List<GatewayDiagnosisStep> Steps { get; set; } = new();
     public IkeProbeReport? Ike { get; set; }
@@ -229,7 +229,7 @@ public sealed class AgentHello
 
 public sealed class GatewayPingResult
 {
-    /// "" when the echo was sent from the gateway itself (MVP).
+    /// "" when the echo was sent from the gateway itself.
     public string Address { get; set; } = "";
     public int Sent { get; set; }
     public int Received { get; set; }

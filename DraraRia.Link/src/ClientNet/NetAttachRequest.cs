@@ -16,5 +16,5 @@ public sealed class NetAttachRequest
     /// <summary>
     /// Default tunnel MTU, in bytes.
     /// </summary>
-    public int Mtu { get; set; } = 1380;
+    public int Mtu { get; set; } = IpPacket.Mtu;
 }

@@ -124,9 +124,9 @@ public sealed class StationChannel : IStationTransport, IAsyncDisposable
                     if (length == buffer.Length)
                     {
                         // 封包有上限才能把緩衝區留住，分塊亂送會把記憶體撐大。
-                        if (buffer.Length >= 8 * 1024 * 1024)
+                        if (buffer.Length >= StationRules.MaxMessage)
                             throw new InvalidDataException(L.T("stations.protocol.messageTooLarge"));
-                        Array.Resize(ref buffer, Math.Min(8 * 1024 * 1024, buffer.Length * 2));
+                        Array.Resize(ref buffer, Math.Min(StationRules.MaxMessage, buffer.Length * 2));
                     }
                     result = await _socket.ReceiveAsync(buffer.AsMemory(length), _stop.Token);
                     if (result.MessageType == WebSocketMessageType.Close)

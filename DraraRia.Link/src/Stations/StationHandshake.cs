@@ -162,11 +162,11 @@ public sealed class StationCipher : IDisposable
             var header = new StationHeader(type, 0, ++_sendSeq);
             // Layout: 10-byte header, ciphertext the same length as the plaintext, then a 16-byte
             // tag.
-            var result = new byte[10 + plain.Length + TagSize];
+            var result = new byte[StationHeader.Size + plain.Length + TagSize];
             header.Write(result);
             _send.Encrypt(Nonce(header.Seq), plain,
-                result.AsSpan(10, plain.Length),
-                result.AsSpan(10 + plain.Length), result.AsSpan(0, 10));
+                result.AsSpan(StationHeader.Size, plain.Length),
+                result.AsSpan(StationHeader.Size + plain.Length), result.AsSpan(0, StationHeader.Size));
             return result;
         }
     }
@@ -179,12 +179,12 @@ public sealed class StationCipher : IDisposable
             // Rejecting seq <= last accepted blocks replays and reordering; gaps in the sequence
             // are allowed.
             if (header.Flags.HasFlag(StationFlags.Plain) || header.Seq <= _receiveSeq
-                || message.Length < 10 + TagSize)
+                || message.Length < StationHeader.Size + TagSize)
                 throw new CryptographicException(L.T("stations.protocol.badMessage"));
-            var cipher = message[10..]; var plain = new byte[cipher.Length - TagSize];
+            var cipher = message[StationHeader.Size..]; var plain = new byte[cipher.Length - TagSize];
             // A failed tag check throws before _receiveSeq advances, so a forged message cannot
             // push the counter forward.
-            _receive.Decrypt(Nonce(header.Seq), cipher[..^TagSize], cipher[^TagSize..], plain, message[..10]);
+            _receive.Decrypt(Nonce(header.Seq), cipher[..^TagSize], cipher[^TagSize..], plain, message[..StationHeader.Size]);
             _receiveSeq = header.Seq;
             return plain;
         }

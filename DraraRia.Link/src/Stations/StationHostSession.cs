@@ -304,7 +304,7 @@ public sealed class StationHostSession : IAsyncDisposable
                 var text = Encoding.UTF8.GetString(plain);
                 MarkControl();
                 // Typed text is cut to 4000 UTF-16 characters.
-                _input.TypeText(text.Length > 4000 ? text[..4000] : text);
+                _input.TypeText(text.Length > StationRules.MaxTypeText ? text[..StationRules.MaxTypeText] : text);
                 break;
             case StationMessageType.Sas when InputAllowed:
                 MarkControl();
@@ -330,7 +330,7 @@ public sealed class StationHostSession : IAsyncDisposable
                 if (!_ticket.Permissions.HasFlag(StationPermissions.Chat)) return;
                 var chat = StationJson.Read<StationChatMessage>(plain);
                 // Слишком длинный текст или слишком большая картинка отбрасываются.
-                if (chat.Text?.Length > 8000 || chat.Image?.Length > 2_097_152) return;
+                if (chat.Text?.Length > StationRules.MaxChatText || chat.Image?.Length > StationRules.MaxChatImage) return;
                 // A chat message without a sender is labelled with the ticket's display name, or
                 // its login.
                 chat.From ??= _ticket.DisplayName ?? _ticket.Login;

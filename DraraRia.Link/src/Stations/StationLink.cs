@@ -377,7 +377,7 @@ public sealed class StationLink : IAsyncDisposable
     {
         // Flag bit 0 is Plain; only a sealed sentinel counts as a path switch, so an
         // unauthenticated plain message cannot move the receiver.
-        if (message.Length >= StationHeader.Size && message[0] == (byte)StationMessageType.PathSwitch && (message[1] & 1) == 0)
+        if (message.Length >= StationHeader.Size && message[0] == (byte)StationMessageType.PathSwitch && (message[1] & (byte)StationFlags.Plain) == 0)
         {
             try
             {

@@ -120,7 +120,7 @@ public sealed class StationViewerSession : IAsyncDisposable
                 {
                     // Skips the first 10 bytes, the header read above, so only the hello body is
                     // verified against the station key.
-                    var stationEphemeralKey = _handshake.VerifyStationHello(message.AsSpan(10), _stationKey);
+                    var stationEphemeralKey = _handshake.VerifyStationHello(message.AsSpan(StationHeader.Size), _stationKey);
                     // The cipher exists only once the hello has been verified. Until then Post and
                     // SendAsync drop everything and encrypted messages are ignored.
                     _cipher = _handshake.CreateCipher(stationEphemeralKey, false);
@@ -282,7 +282,7 @@ public sealed class StationViewerSession : IAsyncDisposable
         var payload = StationPayload.Mouse(kind, (byte)_settings.Monitor, x, y, button, delta);
         // Moves (kind 0) are coalesced. One is sent immediately if 8 ms have passed and none is
         // queued. Otherwise only the latest position is kept for the background loop to send.
-        if (kind == 0)
+        if (kind == StationPayload.MouseMove)
         {
             lock (_moveSync)
             {
@@ -313,14 +313,14 @@ public sealed class StationViewerSession : IAsyncDisposable
     public void SendSas() => Post(StationMessageType.Sas, []);
 
     public void TypeText(string text)
-        => Post(StationMessageType.TypeText, Encoding.UTF8.GetBytes(text.Length > 4000
-            ? text[..4000] : text));
+        => Post(StationMessageType.TypeText, Encoding.UTF8.GetBytes(text.Length > StationRules.MaxTypeText
+            ? text[..StationRules.MaxTypeText] : text));
 
     public void SendClipboard(string text)
     {
         // Clipboard text over 1,048,576 characters is dropped silently, with no error to the
         // caller.
-        if (text.Length <= 1024 * 1024)
+        if (text.Length <= StationRules.MaxClipboardText)
             Post(StationMessageType.Clipboard, Encoding.UTF8.GetBytes(text));
     }
 
@@ -420,7 +420,7 @@ public sealed class StationViewerSession : IAsyncDisposable
             // Chunks carry their absolute offset, so resuming only needs the stream positioned
             // here.
             stream.Position = offset;
-            var buffer = new byte[256 * 1024];
+            var buffer = new byte[StationRules.FileChunkSize];
             while (offset < info.Length)
             {
                 cancel.ThrowIfCancellationRequested();
@@ -430,7 +430,7 @@ public sealed class StationViewerSession : IAsyncDisposable
                 // the outcome.
                 if (read == 0) break;
                 // Backpressure: čeká se, dokud fronta kanálu neklesne.
-                while (_channel.Pending > 512 * 1024 && !cancel.IsCancellationRequested)
+                while (_channel.Pending > StationLimits.PendingBytesHighWater && !cancel.IsCancellationRequested)
                     await Task.Delay(5, cancel);
                 await SendAsync(StationMessageType.FileChunk,
                     StationPayload.Chunk(id, offset, buffer.AsSpan(0, read)));
