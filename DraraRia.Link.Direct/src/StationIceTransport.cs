@@ -38,7 +38,7 @@ public sealed class StationIceTransport : IStationTransport, IAsyncDisposable
     /// one drain task — and subscribing may happen after messages already
     /// arrived, so those queue until the first subscriber (never lose,
     /// never double-count).
-    private readonly StationReassembler _reassembler = new(8 * 1024 * 1024 + 64);
+    private readonly StationReassembler _reassembler = new(StationRules.MaxMessage + 64);
     /// A large transfer is split, so whole messages from different
     /// senders must not interleave.
     private readonly SemaphoreSlim _sendLock = new(1, 1);
@@ -87,7 +87,7 @@ public sealed class StationIceTransport : IStationTransport, IAsyncDisposable
         };
         // A dueTime of 0 sends the first probe at once, so an RTT estimate exists before the first
         // two-second period ends.
-        _ping = new Timer(_ => SendControl(4, _clock.ElapsedMilliseconds),
+        _ping = new Timer(_ => SendControl(StationFragments.Ping, _clock.ElapsedMilliseconds),
             null, dueTime: 0, period: 2000);
         _ = Task.Run(DeliverAsync);
     }
@@ -181,14 +181,14 @@ public sealed class StationIceTransport : IStationTransport, IAsyncDisposable
         if (data.Length == 0) return;
         /// Keepalive and pacing probes stay on the transport: they must
         /// measure the channel, never queue behind its own traffic.
-        if ((data[0] & 4) != 0)
+        if ((data[0] & StationFragments.Ping) != 0)
         {
             // The peer's stamp is echoed unchanged. Only the originating side's clock is used, so
             // the two clocks never need to agree.
-            SendControl(8, StationFragments.Stamp(data));
+            SendControl(StationFragments.Pong, StationFragments.Stamp(data));
             return;
         }
-        if ((data[0] & 8) != 0)
+        if ((data[0] & StationFragments.Pong) != 0)
         {
             // The 0.1 floor keeps a sample from ever writing 0, which would make the next sample
             // look like the first.
