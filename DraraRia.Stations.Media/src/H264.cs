@@ -129,9 +129,8 @@ public sealed class H264Decoder : IDisposable
     public H264Decoder(bool allowHardware = true)
     {
         if (!MediaFoundationRuntime.EnsureStarted()) throw new NotSupportedException("Media Foundation");
-        // MFT_ENUM_FLAG_SYNCMFT | MFT_ENUM_FLAG_SORTANDFILTER
         using (IMFActivateCollection activates = MediaFoundationRuntime.Enumerate(TransformCategoryGuids.VideoDecoder,
-                   0x01u | 0x40u, VideoFormatGuids.H264, VideoFormatGuids.NV12))
+                   (uint)(MFT_EnumFlag.SyncMFT | MFT_EnumFlag.SortAndFilter), VideoFormatGuids.H264, VideoFormatGuids.NV12))
         {
             IMFActivate activate = activates.FirstOrDefault() ?? throw new NotSupportedException("H.264 MFT");
             _transform = activate.ActivateObject<IMFTransform>();
@@ -198,7 +197,7 @@ public sealed class H264Decoder : IDisposable
         using IMFSample sample = Mf.MemorySample(accessUnit, t, 333333);
         bool any = false;
         try { _transform.ProcessInput(0, sample, 0); }
-        catch (SharpGenException e) when (Mf.Is(e, unchecked((int)0xC00D36B5)))
+        catch (SharpGenException e) when (Mf.Is(e, Mf.NotAccepting))
         {
             // The decoder is full: its frames are pulled out first, then the same sample is
             // offered again.
@@ -234,7 +233,7 @@ public sealed class H264Decoder : IDisposable
                 try { _outStride = (int)type.GetUInt32(MediaTypeAttributeKeys.DefaultStride); } catch (SharpGenException) { _outStride = _outWidth; }
                 OutputStreamInfo info = _transform.GetOutputStreamInfo(0);
                 // MFT_OUTPUT_STREAM_PROVIDES_SAMPLES | MFT_OUTPUT_STREAM_CAN_PROVIDE_SAMPLES
-                _providesSamples = (info.Flags & 0x300) != 0;
+                _providesSamples = (info.Flags & (Mf.OutputProvidesSamples | Mf.OutputCanProvideSamples)) != 0;
                 // At least a whole NV12 frame, width by height times 3/2, for example 1920x1080
                 // needs 3,110,400 bytes.
                 _outputSize = Math.Max(info.Size, _outWidth * _outHeight * 3 / 2);

@@ -151,7 +151,7 @@ public abstract class H264Encoder : IDisposable
 
         using var activates = MediaFoundationRuntime.Enumerate(
             TransformCategoryGuids.VideoEncoder,
-            68u, // MFT_ENUM_FLAG_HARDWARE | MFT_ENUM_FLAG_SORTANDFILTER
+            (uint)(MFT_EnumFlag.Hardware | MFT_EnumFlag.SortAndFilter),
             VideoFormatGuids.NV12,
             VideoFormatGuids.H264);
         foreach (var activate in activates)

@@ -81,7 +81,7 @@ internal sealed class H264HardwareEncoder : H264Encoder
 
             var info = _transform.GetOutputStreamInfo(0);
             // MFT_OUTPUT_STREAM_PROVIDES_SAMPLES | MFT_OUTPUT_STREAM_CAN_PROVIDE_SAMPLES
-            _providesSamples = (info.Flags & 0x300) != 0;
+            _providesSamples = (info.Flags & (Mf.OutputProvidesSamples | Mf.OutputCanProvideSamples)) != 0;
             _outputSize = Math.Max((int)info.Size, PaddedWidth * PaddedHeight);
 
             _converter = new GpuVideoConverter(device, Width, Height, PaddedWidth, PaddedHeight, toNv12: true);
@@ -181,10 +181,10 @@ internal sealed class H264HardwareEncoder : H264Encoder
         while (_queue.TryTake(out var queued)) Handle(queued, outputs);
         // The first frame gets 3 s to receive a need-input event and later frames 1 s; past that
         // the encoder counts as stalled.
-        var firstBudget = FramesEncoded == 0 ? 3000 : 1000;
+        var inputBudget = FramesEncoded == 0 ? 3000 : 1000;
         while (_needInput == 0)
         {
-            if (!_queue.TryTake(out var e, Math.Max(1, firstBudget - (int)sw.ElapsedMilliseconds)))
+            if (!_queue.TryTake(out var e, Math.Max(1, inputBudget - (int)sw.ElapsedMilliseconds)))
                 throw new InvalidOperationException("koder sprzętowy nie przyjmuje klatek");
             Handle(e, outputs);
         }
@@ -195,10 +195,10 @@ internal sealed class H264HardwareEncoder : H264Encoder
         var wait = Stopwatch.StartNew();
         // After input, output is waited for up to 1000 ms on the first frame and 120 ms
         // afterwards. Hitting the limit is not an error: the frame may come out on a later call.
-        var budget = FramesEncoded == 0 ? 1000 : 120;
-        while (outputs.Count == before && wait.ElapsedMilliseconds < budget)
+        var outputBudget = FramesEncoded == 0 ? 1000 : 120;
+        while (outputs.Count == before && wait.ElapsedMilliseconds < outputBudget)
         {
-            if (_queue.TryTake(out var e, Math.Max(1, budget - (int)wait.ElapsedMilliseconds)))
+            if (_queue.TryTake(out var e, Math.Max(1, outputBudget - (int)wait.ElapsedMilliseconds)))
                 Handle(e, outputs);
         }
 
@@ -243,7 +243,7 @@ internal sealed class H264HardwareEncoder : H264Encoder
         {
             _transform.ProcessInput(0, sample, 0);
         }
-        catch (SharpGenException ex) when (Mf.Is(ex, unchecked((int)0xC00D36B5))) // MF_E_NOTACCEPTING
+        catch (SharpGenException ex) when (Mf.Is(ex, Mf.NotAccepting))
         {
             PullAll(outputs);
             _transform.ProcessInput(0, sample, 0);

@@ -20,7 +20,7 @@ internal sealed class H264SoftwareEncoder : H264Encoder
     {
         var activates = MediaFoundationRuntime.Enumerate(
             TransformCategoryGuids.VideoEncoder,
-            65u, // MFT_ENUM_FLAG_SYNCMFT | MFT_ENUM_FLAG_SORTANDFILTER
+            (uint)(MFT_EnumFlag.SyncMFT | MFT_EnumFlag.SortAndFilter),
             VideoFormatGuids.NV12,
             VideoFormatGuids.H264);
         try
@@ -101,7 +101,7 @@ internal sealed class H264SoftwareEncoder : H264Encoder
         {
             _transform.ProcessInput(0, sample, 0);
         }
-        catch (SharpGenException ex) when (Mf.Is(ex, unchecked((int)0xC00D36B5))) // MF_E_NOTACCEPTING
+        catch (SharpGenException ex) when (Mf.Is(ex, Mf.NotAccepting))
         {
             Drain(outputs);
             _transform.ProcessInput(0, sample, 0);
