@@ -8,7 +8,7 @@ public static partial class TunnelId
     /// Starts with a letter or digit and is 1 to 64 characters, so ".", ".." and separators cannot
     /// appear.
     /// </summary>
-    [GeneratedRegex(@"^[A-Za-z0-9][A-Za-z0-9_-]{0,63}$")]
+    [GeneratedRegex(@"^[A-Za-z0-9][A-Za-z0-9_-]{0,63}\z")]
     private static partial Regex Pattern();
 
     public static bool IsValid(string id) => id != null && Pattern().IsMatch(id);

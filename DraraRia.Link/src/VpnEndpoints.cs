@@ -138,10 +138,10 @@ public static class VpnEndpoints
         {
             var close = value.IndexOf(']');
             // For "[::1]:7844" the port text starts two characters after ']', skipping the colon;
-            // "[::1]" alone gives defaultPort. This port is not clamped.
+            // "[::1]" alone gives defaultPort.
             if( close > 0 )
                 return (value[1..close],
-                        close + 2 < value.Length && int.TryParse(value[(close + 2)..], out var p) ? p : defaultPort);
+                        close + 2 < value.Length && int.TryParse(value[(close + 2)..], out var p) ? Math.Clamp(p, 1, 65535) : defaultPort);
         }
 
         // Tylko jeden dwukropek = host:port (IPv6 bez nawiasów – niejednoznaczne,

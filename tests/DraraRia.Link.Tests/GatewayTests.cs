@@ -135,6 +135,7 @@ public class GatewayTests
     [InlineData("[::1]", "::1", 9)]
     [InlineData("fe80::1", "fe80::1", 9)]
     [InlineData("host:99999", "host", 65535)]
+    [InlineData("[::1]:99999", "::1", 65535)]
     public void Host_and_port_from_station_address_text(string text, string host, int port)
         => Assert.Equal((host, port), VpnEndpoints.HostPort(text, 9));
 
@@ -259,6 +260,7 @@ public class GatewayTests
     [InlineData("..", false)]
     [InlineData("a/b", false)]
     [InlineData("a.b", false)]
+    [InlineData("a\n", false)]
     [InlineData("", false)]
     [InlineData(null, false)]
     public void Tunnel_ids_stay_inside_their_root(string? id, bool valid)
