@@ -57,8 +57,8 @@ public static partial class PseudoText
 	}
 
 	/// <summary>
-	/// Matches the bracket-and-tilde ending that Transform adds, with no brackets inside it.
+	/// Matches the bracket-and-tilde ending that Transform adds, brackets inside it included.
 	/// </summary>
-	[System.Text.RegularExpressions.GeneratedRegex( "\\[[^\\[\\]]*~\\]", RegexOptions.CultureInvariant )]
+	[System.Text.RegularExpressions.GeneratedRegex( "\\[[\\s\\S]*~\\]", RegexOptions.CultureInvariant )]
 	private static partial Regex Marker();
 }

@@ -50,6 +50,14 @@ public class LocalizationTests
     }
 
     [Fact]
+    public void Pseudo_text_with_brackets_is_recognised_and_not_wrapped_again()
+    {
+        var once = PseudoText.Transform(Text("pl", "stations.station.usage"));
+        Assert.True(PseudoText.IsPseudo(once));
+        Assert.Equal(once, PseudoText.Transform(once));
+    }
+
+    [Fact]
     public void Named_placeholders_are_filled_from_tuples_objects_and_dictionaries()
     {
         using var _ = Localization.Use("en");
