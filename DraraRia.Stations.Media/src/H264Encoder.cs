@@ -59,10 +59,10 @@ public abstract class H264Encoder : IDisposable
         kbps = Math.Max(50, kbps);
         // An unchanged value returns early and keeps the previous BitrateApplied result.
         if (kbps == BitrateKbps) return;
-        BitrateKbps = kbps;
-        // BitrateKbps is updated even when the codec refuses the new rate; BitrateApplied is how
-        // callers find out.
+        // BitrateKbps changes only when the codec takes the rate, so it gives the rate in force;
+        // BitrateApplied reports the last try.
         BitrateApplied = ApplyBitrate(kbps);
+        if (BitrateApplied) BitrateKbps = kbps;
     }
 
     public void SetFps(int fps) => Fps = Math.Max(1, fps);

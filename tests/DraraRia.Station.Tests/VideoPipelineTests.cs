@@ -50,6 +50,18 @@ public sealed class VideoPipelineTests
     }
 
     [Fact]
+    public void A_rate_refused_inside_the_window_and_asked_for_again_after_it_brings_a_new_encoder()
+    {
+        var video = Pipeline();
+        var first = video.Ensure(1280, 720, null, Request(4000, 0));
+        Assert.Same(first, video.Ensure(1280, 720, null, Request(500, 2000)));
+        Assert.Equal(4000, first!.BitrateKbps);
+        var rebuilt = video.Ensure(1280, 720, null, Request(500, 4000));
+        Assert.NotSame(first, rebuilt);
+        Assert.Equal(500, rebuilt!.BitrateKbps);
+    }
+
+    [Fact]
     public void A_failing_software_encoder_falls_back_to_tiles_once_with_a_key_frame()
     {
         var video = Pipeline(_ => true);
