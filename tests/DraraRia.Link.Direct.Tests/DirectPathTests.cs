@@ -11,7 +11,13 @@ namespace DraraRia.Link.Direct.Tests;
 public class DirectPathTests
 {
     // The stand-in gathers loopback candidates only, so every check stays on 127.0.0.1.
-    static DirectPathTests() => Environment.SetEnvironmentVariable("SIPSORCERY_STANDIN_LOOPBACK_ONLY", "1");
+    // A host stuck on its receive lock blocks a pool thread with each tick of its link's monitor; threads made up
+    // front keep the tests' timed bounds firing, so such a host fails its test instead of hanging the run.
+    static DirectPathTests()
+    {
+        Environment.SetEnvironmentVariable("SIPSORCERY_STANDIN_LOOPBACK_ONLY", "1");
+        ThreadPool.SetMinThreads(256, 256);
+    }
 
     [Fact]
     public async Task SessionMovesToTheDirectPathWithFramesAndChatInOrder()
@@ -51,6 +57,36 @@ public class DirectPathTests
         sent = await pair.ChatUntilAsync(() => pair.ViewerTap.Inner.Attempt == 2 && pair.Viewer.Link.HasDirect
                                                && pair.ViewerPaths.Last().Direct && pair.HostPaths.Last().Direct, sent);
         await pair.AssertInOrderAsync(sent, lossless: false);
+    }
+
+    [Fact]
+    public async Task AChunkTheHostRefusesOnTheDirectPathBringsTheViewerItsErrorAndChatGoesOn()
+    {
+        var root = Directory.CreateTempSubdirectory("rcm-direct-");
+        try
+        {
+            await using var pair = await Pair.StartAsync(direct: true);
+            await pair.OpenAsync();
+            var sent = await pair.DirectBothWaysAsync();
+            var local = Path.Combine(root.FullName, "grows.bin");
+            File.WriteAllBytes(local, new byte[1000]);
+
+            // The file grows after the viewer hashed it, so its one chunk overruns the declared size.
+            var grow = new Grow(() => File.AppendAllText(local, "more"));
+            var refused = await Assert.ThrowsAsync<StationFileException>(
+                () => pair.Viewer.UploadAsync(local, root.FullName, grow, default).WaitAsync(TimeSpan.FromSeconds(10)));
+            Assert.Contains(refused.Key, new[] { "stations.files.badChunk", "stations.files.unknownTransfer" });
+
+            var atHost = pair.AtHost.Count;
+            await pair.ChatUntilAsync(() => pair.AtHost.Count > atHost, sent);
+            Assert.Equal(IStationTransport.KindDirectHost, pair.Host.Link.Kind);
+        }
+        finally { root.Delete(true); }
+    }
+
+    sealed class Grow(Action once) : IProgress<StationTransferProgress>
+    {
+        public void Report(StationTransferProgress value) { if (value.Done == 0) once(); }
     }
 
     [Fact]
@@ -207,7 +243,8 @@ sealed class Pair : IAsyncDisposable
     public async ValueTask DisposeAsync()
     {
         await Viewer.DisposeAsync();
-        await Host.DisposeAsync();
+        // Bounded, so a host whose receive side hangs fails its test instead of the run.
+        await Host.DisposeAsync().AsTask().WaitAsync(TimeSpan.FromSeconds(10));
         await Server.DisposeAsync();
     }
 }

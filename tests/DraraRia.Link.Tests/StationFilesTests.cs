@@ -213,6 +213,7 @@ public sealed class StationFilesTests : IDisposable
     [InlineData("list", "/no/such/folder", "stations.files.notFound")]
     [InlineData("list", "relative/folder", "stations.files.badPath")]
     [InlineData("get", "/no/such/file", "stations.files.notFound")]
+    [InlineData("get", "relative/file", "stations.files.badPath")]
     [InlineData("put", "/no/such/folder", "stations.files.notFound")]
     [InlineData("put", "big", "stations.files.tooLarge")]
     [InlineData("put", "..", "stations.files.badName")]

@@ -263,7 +263,7 @@ public sealed class StationFiles : IAsyncDisposable
     catch (Exception ex) when (ex is StationFileException or IOException or UnauthorizedAccessException)
     {
       CancelTransfer(id);
-      await Fail(id, ex as StationFileException ?? new StationFileException("stations.files.diskError", ex.Message));
+      _ = Fail(id, ex as StationFileException ?? new StationFileException("stations.files.diskError", ex.Message));
     }
   }
 
@@ -339,9 +339,10 @@ public sealed class StationFiles : IAsyncDisposable
       {
         var (stream, size, hash, name) = Disk(() =>
         {
-          // Unlike list and put, get takes any path and resolves relative ones against the current
-          // directory without a fully-qualified check.
-          string full = Path.GetFullPath(request.Path ?? throw new StationFileException("stations.files.badPath", ""));
+          string raw = request.Path ?? "";
+          string full = Path.IsPathFullyQualified(raw)
+            ? Path.GetFullPath(raw)
+            : throw new StationFileException("stations.files.badPath", raw);
           if (!File.Exists(full))
             throw new StationFileException("stations.files.notFound", request.Path);
           var file = new FileStream(full, FileMode.Open, FileAccess.Read, FileShare.ReadWrite | FileShare.Delete, 1 << 16);

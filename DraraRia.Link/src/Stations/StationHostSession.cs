@@ -341,7 +341,8 @@ public sealed class StationHostSession : IAsyncDisposable
                 _ = _files.HandleRequestAsync(StationJson.Read<StationFileRequest>(plain));
                 break;
             case StationMessageType.FileChunk when _ticket.Permissions.HasFlag(StationPermissions.Files):
-                // Chunks are handled synchronously, so they are written in the order they arrive.
+                // Chunk writes are synchronous, so chunks are written in the order they arrive; the
+                // error reply for a refused chunk is not waited for.
                 _files.HandleChunkAsync(plain).GetAwaiter().GetResult();
                 break;
             case StationMessageType.Ping:
