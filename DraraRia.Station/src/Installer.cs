@@ -210,15 +210,17 @@ internal static class Installer
         WaitForStop(TimeSpan.FromSeconds(30));
         StopTray(target);
         // Up to ten tries, one second apart, in case the old binary is still locked after the
-        // service stops. If every try fails, the update goes on with the old file and still
-        // returns 0.
+        // service stops. If every try fails, the old file and its version stay, the service is
+        // started again and the exit code is 1.
+        var copied = false;
         for (var attempt = 0; attempt < 10; attempt++)
         {
-            try { File.Copy(Environment.ProcessPath!, target, overwrite: true); break; }
+            try { File.Copy(Environment.ProcessPath!, target, overwrite: true); copied = true; break; }
             catch (IOException) { Thread.Sleep(1000); }
         }
-        using (var uninstall = Registry.LocalMachine.OpenSubKey(UninstallKey, writable: true))
-            uninstall?.SetValue("DisplayVersion", StationConfig.Version);
+        if (copied)
+            using (var uninstall = Registry.LocalMachine.OpenSubKey(UninstallKey, writable: true))
+                uninstall?.SetValue("DisplayVersion", StationConfig.Version);
         // The update runs without a console, so VirtualDisplay progress is written to the Windows
         // Event Log under the "DraraRia Station" source.
         using (var loggerFactory = LoggerFactory.Create(logging => logging.AddEventLog(settings => settings.SourceName = "DraraRia Station")))
@@ -227,7 +229,7 @@ internal static class Installer
             VirtualDisplay.EnsureInstalled(message => updateLog.LogInformation("{Message}", message));
         }
         Run("sc.exe", "start", ServiceName);
-        return 0;
+        return copied ? 0 : 1;
     }
 
     private static void StopTray(string exe)

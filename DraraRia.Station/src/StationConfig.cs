@@ -46,7 +46,7 @@ public sealed partial class StationConfig
 
     /// MIDERIX_STATION_DIR when set; otherwise one machine-wide folder under ProgramData, the
     /// same for the SYSTEM service and for the interactive user's tray and window.
-    private static string ChooseDirectory()
+    internal static string ChooseDirectory()
         => Environment.GetEnvironmentVariable("MIDERIX_STATION_DIR") is { Length: > 0 } dir
             ? dir
             : Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "DraraRia.Station");

@@ -500,6 +500,8 @@ internal sealed class StationMainViewModel : ObservableObject
                     return;
                 }
             }
+            // The install goes to the machine-wide folder, even after a quick help in this window.
+            StationConfig.Directory = StationConfig.ChooseDirectory();
             // Without admin rights the install runs in an elevated copy of this program, and its
             // exit code is the result: 0 means installed.
             if (!Installer.IsAdmin())
@@ -546,6 +548,9 @@ internal sealed class StationMainViewModel : ObservableObject
         if (server == null)
             return;
         bool permanent = Permanent;
+        // A permanent pairing goes to the machine-wide folder, even after a quick help in this window.
+        if (permanent)
+            StationConfig.Directory = StationConfig.ChooseDirectory();
         // A permanent install needs admin rights, so pairing is delegated to an elevated copy of
         // this program and the window is hidden until it exits; success is judged by whether a
         // config now loads.
@@ -577,8 +582,8 @@ internal sealed class StationMainViewModel : ObservableObject
         }
         if (!permanent)
         {
-            // Switches StationConfig to the quick directory for the rest of this process before
-            // any Load or pairing in quick mode.
+            // Switches StationConfig to the quick directory before any Load or pairing in quick
+            // mode; a permanent pairing or install switches it back.
             StationConfig.Directory = StationConfig.QuickDirectory;
             StationConfig? quick = null;
             try
