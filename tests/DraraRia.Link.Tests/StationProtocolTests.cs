@@ -271,11 +271,18 @@ public class StationProtocolTests
         Assert.False(StationTls.Accept(null, SslPolicyErrors.RemoteCertificateNotAvailable, pin));
     }
 
-    sealed class Wire(string kind) : IStationTransport
+    /// <summary>A transport the test drives; one given <paramref name="closedWith"/> was closed before anyone listened
+    /// and tells its first listener so.</summary>
+    sealed class Wire(string kind, string? closedWith = null) : IStationTransport
     {
-        public event Action<byte[]>? Received;
-        public event Action<string?>? Closed { add { } remove { } }
-        public void Bring(byte[] message) => Received?.Invoke(message);
+        private Action<byte[]>? _received;
+        public event Action<byte[]>? Received
+        {
+            add { _received += value; if (closedWith is not null) Closed?.Invoke(closedWith); }
+            remove => _received -= value;
+        }
+        public event Action<string?>? Closed;
+        public void Bring(byte[] message) => _received?.Invoke(message);
         public Task SendAsync(byte[] message) => Task.CompletedTask;
         public void Post(byte[] message) { }
         public int Pending => 0;
@@ -286,6 +293,37 @@ public class StationProtocolTests
         public double RttMs => 1;
         public long IdleMs => 0;
         public ValueTask DisposeAsync() => ValueTask.CompletedTask;
+    }
+
+    [Fact]
+    public async Task What_comes_before_anyone_listens_reaches_the_channel_and_the_sessions()
+    {
+        using var listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        using var client = new TcpClient();
+        await client.ConnectAsync(IPAddress.Loopback, ((IPEndPoint)listener.LocalEndpoint).Port);
+        using var server = await listener.AcceptTcpClientAsync();
+        using var peer = System.Net.WebSockets.WebSocket.CreateFromStream(server.GetStream(), true, null, Timeout.InfiniteTimeSpan);
+        await using var channel = StationChannel.Start(System.Net.WebSockets.WebSocket.CreateFromStream(client.GetStream(), false, null, Timeout.InfiniteTimeSpan));
+        await peer.SendAsync("hello"u8.ToArray(), System.Net.WebSockets.WebSocketMessageType.Binary, true, default);
+        await peer.CloseOutputAsync(System.Net.WebSockets.WebSocketCloseStatus.NormalClosure, "bye", default);
+        await Task.Delay(300);
+        var closed = new TaskCompletionSource<string?>();
+        var got = new List<string>();
+        channel.Closed += reason => closed.TrySetResult(reason);
+        channel.Received += message => got.Add(Encoding.UTF8.GetString(message));
+        Assert.Equal("bye", await closed.Task.WaitAsync(TimeSpan.FromSeconds(10)));
+        Assert.Equal(["hello"], got);
+
+        // The sessions hear of a relay that closes at once, and end with its reason.
+        await using var viewer = StationViewerSession.Start(new Wire(IStationTransport.KindRelay, "gone"), new StationHandshake(), [], new StationViewSettings());
+        var error = await Assert.ThrowsAsync<IOException>(() => viewer.WaitConnectedAsync(TimeSpan.FromSeconds(5), default));
+        Assert.Equal("gone", error.Message);
+        using var technician = new StationHandshake();
+        await using var host = new StationHostSession(new Wire(IStationTransport.KindRelay, "gone"), ECDsa.Create(ECCurve.NamedCurves.nistP256),
+            new StationTicketPayload { SessionId = StationRules.NewId(), TechnicianKey = Convert.ToBase64String(technician.PublicKey) },
+            null!, null, null, null, () => new StationInfoPayload());
+        Assert.Equal("gone", await host.Finished.WaitAsync(TimeSpan.FromSeconds(5)));
     }
 
     [Fact]

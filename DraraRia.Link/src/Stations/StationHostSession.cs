@@ -99,11 +99,12 @@ public sealed class StationHostSession : IAsyncDisposable
             // Принятый файл дополнительно показывается хосту.
             if (direction == "put") _ui?.FileReceived(name, path);
         };
-        _channel.Received += OnReceived;
         _channel.Closed += reason => End(reason ?? L.T("stations.session.ended"));
         _channel.Faulted += error => End(L.F("stations.session.securityAbort", ("error", error)));
         _channel.PathChanged += path => PathChanged?.Invoke(path);
         _channel.DirectLost += reason => _direct?.Lost(reason);
+        // Listening starts last, so a close or fault the relay brings at once finds its handler.
+        _channel.Received += OnReceived;
         // The Hello goes out in plain form because no cipher exists until the technician answers
         // with Ready.
         _channel.SendPlain(StationMessage.Plain(StationMessageType.Hello,

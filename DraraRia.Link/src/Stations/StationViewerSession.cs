@@ -38,7 +38,6 @@ public sealed class StationViewerSession : IAsyncDisposable
         _handshake = handshake;
         _stationKey = stationKey;
         _settings = settings;
-        _channel.Received += OnReceived;
         _channel.Closed += reason => End(reason ?? L.T("stations.session.ended"));
         _channel.Faulted += error =>
         {
@@ -51,6 +50,8 @@ public sealed class StationViewerSession : IAsyncDisposable
             RequestKeyframe();
             _direct?.Lost(reason);
         };
+        // Listening starts last, so a close or fault the relay brings at once finds its handler.
+        _channel.Received += OnReceived;
         _ = Task.Run(BackgroundAsync);
     }
 
