@@ -1,6 +1,7 @@
 using System.Net;
 using System.Net.Security;
 using System.Net.Sockets;
+using System.Net.WebSockets;
 using System.Security.Authentication;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
@@ -303,10 +304,10 @@ public class StationProtocolTests
         using var client = new TcpClient();
         await client.ConnectAsync(IPAddress.Loopback, ((IPEndPoint)listener.LocalEndpoint).Port);
         using var server = await listener.AcceptTcpClientAsync();
-        using var peer = System.Net.WebSockets.WebSocket.CreateFromStream(server.GetStream(), true, null, Timeout.InfiniteTimeSpan);
-        await using var channel = StationChannel.Start(System.Net.WebSockets.WebSocket.CreateFromStream(client.GetStream(), false, null, Timeout.InfiniteTimeSpan));
-        await peer.SendAsync("hello"u8.ToArray(), System.Net.WebSockets.WebSocketMessageType.Binary, true, default);
-        await peer.CloseOutputAsync(System.Net.WebSockets.WebSocketCloseStatus.NormalClosure, "bye", default);
+        using var peer = WebSocket.CreateFromStream(server.GetStream(), true, null, Timeout.InfiniteTimeSpan);
+        await using var channel = StationChannel.Start(WebSocket.CreateFromStream(client.GetStream(), false, null, Timeout.InfiniteTimeSpan));
+        await peer.SendAsync("hello"u8.ToArray(), WebSocketMessageType.Binary, true, default);
+        await peer.CloseOutputAsync(WebSocketCloseStatus.NormalClosure, "bye", default);
         await Task.Delay(300);
         var closed = new TaskCompletionSource<string?>();
         var got = new List<string>();
